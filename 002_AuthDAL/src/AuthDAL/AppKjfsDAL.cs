@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using NHibernate;
+using NHibernate.Criterion;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.Framework.MSException;
+using WELVIVO.Framework.AuthUtility;
+
+namespace WELVIVO.Framework.AuthDAL
+{
+    /// <summary>
+    /// 实体类AppKjfsDAL的数据库操作
+    /// </summary>
+    public class AppKjfsDAL
+    {
+
+        #region 操作
+        /// <summary>
+        ///  删除执行代码 
+        /// </summary>
+        /// <param name="kjfsid"></param>
+        public static ResultModel Delete(object kjfsid, object userid, bool isLog)
+        {
+            ResultModel model = new ResultModel();
+            try
+            {
+                AppKjfs entity = Load(kjfsid);
+                if (isLog)
+                {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "删除";
+                    log.LogObject = "APP_KJFS";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransDelete<AppKjfs, AppLog>(entity, log);
+                }
+                else
+                {
+                    Db.TransDelete<AppKjfs>(entity);
+                }
+
+                model.ErrorCode = 0;
+                model.FiledKey = Convert.ToString(kjfsid);
+                model.ISSucceed = true;
+                return model;
+            }
+            catch (Exception ex)
+            {
+                model.ErrorCode = -9994;
+                model.FiledKey = Convert.ToString(kjfsid);
+                model.ISSucceed = false;
+                ex.DealErr("实体类的删除操作");
+                return model;
+            }
+        }
+        /// <summary>
+        /// 加载 
+        /// </summary>
+        /// <param name="kjfsid"></param>
+        /// <returns></returns>
+        public static AppKjfs Load(object kjfsid)
+        {
+            return Db.GetModel<AppKjfs>(kjfsid);
+        }
+
+        /// <summary>
+        /// 查询列表 
+        /// </summary>
+        /// <returns></returns>
+        public static IList<AppKjfs> SelectList()
+        {
+            try
+            {
+                ICriteria cri = Db.Session.CreateCriteria(typeof(AppKjfs));
+                IList<AppKjfs> list = cri.List<AppKjfs>();
+                return list;
+            }
+            catch (Exception ex)
+            {
+                ex.DealErr("查询");
+                return null;
+            }
+            finally
+            {
+            }
+        }
+
+        /// <summary>
+        /// 插入
+        /// </summary>
+        /// <param name="info"></param>
+        public static ResultModel Insert(AppKjfs info, object userid, bool isLog)
+        {
+            ResultModel model = new ResultModel();
+            try
+            {
+                object id;//返回该条记录的主键
+
+                if (isLog)
+                {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "新建";
+                    log.LogObject = "APP_KJFS";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    id = Db.TransInsert<AppKjfs, AppLog>(info, log);
+                }
+                else
+                {
+                    id = Db.TransInsert<AppKjfs>(info);
+                }
+
+
+                model.ErrorCode = 0;
+                model.FiledKey = Convert.ToString(id);
+                model.ISSucceed = true;
+                return model;
+            }
+            catch (Exception ex)
+            {
+                model.ErrorCode = -9998;
+                model.FiledKey = "";
+                model.ISSucceed = false;
+                ex.DealErr("实体类的插入操作");
+                return model;
+            }
+        }
+
+        /// <summary>
+        /// 修改
+        /// </summary>
+        /// <param name="info"></param>
+        public static ResultModel Update(AppKjfs info, object userid, bool isLog)
+        {
+            ResultModel model = new ResultModel();
+            try
+            {
+                if (isLog)
+                {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "修改";
+                    log.LogObject = "APP_KJFS";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransUpdate<AppKjfs, AppLog>(info, log);
+                }
+                else
+                {
+                    Db.TransUpdate<AppKjfs>(info);
+                }
+                model.ErrorCode = 0;
+                model.FiledKey = "";
+                model.ISSucceed = true;
+                return model;
+            }
+            catch (Exception ex)
+            {
+                model.ErrorCode = -9997;
+                model.FiledKey = "";
+                model.ISSucceed = false;
+                ex.DealErr("实体类的修改操作");
+                return model;
+            }
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+
+namespace WELVIVO.Framework.AuthSPConst
+{
+	/// <summary>
+	/// ExCode 的摘要说明。
+    /// </summary>
+    public class ExCode
+    {
+        private static Dictionary<string, string> dicError = new Dictionary<string, string>();
+        private static ExCode oExCode;
+        /// <summary>
+        /// 根据错误代码获取错误提示信息
+        /// </summary>
+        /// <param name="key"></param>
+        /// <returns></returns>
+        public static string GetMessage(string key)
+        {
+            string retVal = string.Empty;
+            if (oExCode == null)
+            {
+                oExCode = new ExCode();
+            }
+
+            try
+            {
+                retVal = dicError[key];
+            }
+            catch
+            {
+                retVal = key.ToString();
+            }
+            if ((retVal != string.Empty) && (retVal != null) && (retVal.Trim().Length != 0))
+            {
+                return retVal;
+            }
+            else
+            {
+                return key.ToString();
+            }
+        }
+
+
+
+        #region 构造函数
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        private ExCode()
+        {
+            dicError.Add("-9999", "出现异常，请联系管理员，错误代码：-9999");
+            dicError.Add("-9998", "插入失败，错误代码：-9998");
+            dicError.Add("-9997", "更新失败，错误代码：-9997");
+            dicError.Add("-9996", "注销失败，错误代码：-9996");
+            dicError.Add("-9995", "恢复失败，错误代码：-9995");
+            dicError.Add("-9994", "删除失败，错误代码：-9994");
+            dicError.Add("-9993", "你输入的用户名密码不正确！请核对！");
+            dicError.Add("-9992", "你输入的老密码不对！");
+            dicError.Add("-9991", "参数传递错误，你没有选择要操作的记录！");
+            dicError.Add("-9990", "没有获取所需的信息！所需信息可能已被删除！");
+            dicError.Add("-9989", "没有权限执行此操作！");
+            dicError.Add("-9988", "用户信息不存在！");
+
+        }
+        #endregion
+    }
+}

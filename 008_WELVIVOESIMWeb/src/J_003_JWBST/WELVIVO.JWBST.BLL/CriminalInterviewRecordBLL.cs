@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+using WELVIVO.JWBST.JWBSTEntity;
+using WELVIVO.JWBST.JWBSTDAL;
+using WELVIVO.Framework.AuthUtility;
+
+namespace WELVIVO.JWBST.JWBSTBLL
+{
+    /// <summary>
+    /// 业务逻辑类.
+    /// </summary>
+    public class CriminalInterviewRecordBLL
+    {
+
+        /// <summary>
+        /// 删除方法.
+        /// </summary>
+        /// <param name="sqid"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Delete(sqid, userid, isLog);
+        }
+
+        /// <summary>
+        /// 装载方法.
+        /// </summary>
+        /// <param name="sqid"></param>
+        public static WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord Load(object sqid)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Load(sqid);
+        }
+
+        /// <summary>
+        /// 查询列表方法.
+        /// </summary>
+        public static IList<WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord> SelectList()
+        {
+            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.SelectList();
+        }
+
+        /// <summary>
+        /// 新增方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Insert(info, userid, isLog);
+        }
+
+        /// <summary>
+        /// 更新方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Update(info, userid, isLog);
+        }
+
+    }
+}

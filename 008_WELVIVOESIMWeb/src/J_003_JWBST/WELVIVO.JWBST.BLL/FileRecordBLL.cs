@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+using WELVIVO.JWBST.JWBSTEntity;
+using WELVIVO.JWBST.JWBSTDAL;
+using WELVIVO.Framework.AuthUtility;
+
+namespace WELVIVO.JWBST.JWBSTBLL
+{
+    /// <summary>
+    /// 业务逻辑类.
+    /// </summary>
+    public class FileRecordBLL
+    {
+
+        /// <summary>
+        /// 删除方法.
+        /// </summary>
+        /// <param name="sqid"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Delete(sqid, userid, isLog);
+        }
+
+        /// <summary>
+        /// 装载方法.
+        /// </summary>
+        /// <param name="sqid"></param>
+        public static WELVIVO.JWBST.JWBSTEntity.FileRecord Load(object sqid)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Load(sqid);
+        }
+
+        /// <summary>
+        /// 查询列表方法.
+        /// </summary>
+        public static IList<WELVIVO.JWBST.JWBSTEntity.FileRecord> SelectList()
+        {
+            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.SelectList();
+        }
+
+        /// <summary>
+        /// 新增方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.FileRecord info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Insert(info, userid, isLog);
+        }
+
+        /// <summary>
+        /// 更新方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.FileRecord info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Update(info, userid, isLog);
+        }
+
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+using WELVIVO.JWBST.JWBSTEntity;
+using WELVIVO.JWBST.JWBSTDAL;
+using WELVIVO.Framework.AuthUtility;
+
+namespace WELVIVO.JWBST.JWBSTBLL
+{
+    /// <summary>
+    /// 业务逻辑类.
+    /// </summary>
+    public class SafetyCasePersonnelBLL
+    {
+
+        /// <summary>
+        /// 删除方法.
+        /// </summary>
+        /// <param name="ryid"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object ryid, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Delete(ryid, userid, isLog);
+        }
+
+        /// <summary>
+        /// 装载方法.
+        /// </summary>
+        /// <param name="ryid"></param>
+        public static WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel Load(object ryid)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Load(ryid);
+        }
+
+        /// <summary>
+        /// 查询列表方法.
+        /// </summary>
+        public static IList<WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel> SelectList()
+        {
+            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.SelectList();
+        }
+
+        /// <summary>
+        /// 新增方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Insert(info, userid, isLog);
+        }
+
+        /// <summary>
+        /// 更新方法.
+        /// </summary>
+        /// <param name="info"></param>
+        /// <param name="userid">操作人.</param>
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel info, object userid, bool isLog)
+        {
+            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Update(info, userid, isLog);
+        }
+
+    }
+}

@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using WELVIVO.Framework.AuthUtility;
+using WELVIVO.JWBST.JWBSTEntity;
+using WELVIVO.JWBST.JWBSTDAL;
+
+namespace WELVIVO.JWBST.JWBSTBLL
+{
+    ///<summary>
+    /// 数据对象TbBstFraudOperationhistory的业务逻辑层
+    ///</summary>
+
+    public class TbBstFraudOperationhistoryBLL
+    {
+
+        ///<summary>
+        /// 删除数据对象TbBstFraudOperationhistory的符合条件的数据
+        ///</summary>
+        ///<param name="id">数据对象id</param>
+        ///<returns>返回删除结果</returns>
+        public static ResultModel Delete(object id,object userid,bool isLog)
+        {
+         return	WELVIVO.JWBST.JWBSTDAL.TbBstFraudOperationhistoryDAL.Delete(id,userid,isLog);
+        }
+
+        ///<summary>
+        /// 加载数据对象TbBstFraudOperationhistory的符合条件的数据的对象
+        ///</summary>
+        ///<param name="id">数据对象id</param>
+        ///<returns>返回满足条件的TbBstFraudOperationhistory对象</returns>
+        public static TbBstFraudOperationhistory Load(object id)
+        {
+         return	WELVIVO.JWBST.JWBSTDAL.TbBstFraudOperationhistoryDAL.Load(id);
+        }
+
+        ///<summary>
+        /// 加载数据对象TbBstFraudOperationhistory的符合条件的数据对象列表
+        ///</summary>
+        ///<returns>返回TbBstFraudOperationhistory对象列表IList(TbBstFraudOperationhistory)</returns>
+        public static IList<TbBstFraudOperationhistory> SelectList()
+        {
+            return WELVIVO.JWBST.JWBSTDAL.TbBstFraudOperationhistoryDAL.SelectList();
+        }
+
+        ///<summary>
+        /// 保存执行添加对象对象TbBstFraudOperationhistory的符合条件的数据的方法
+        ///</summary>
+        ///<param name="userid">操作用户PKID</param>
+        ///<param name="isLog">是否记录数据变更</param>
+        ///<returns>返回执行结果</returns>
+        public static ResultModel Insert(TbBstFraudOperationhistory info,object userid,bool isLog)
+        {
+        return	WELVIVO.JWBST.JWBSTDAL.TbBstFraudOperationhistoryDAL.Insert(info,userid,isLog);
+        }
+
+        ///<summary>
+        /// 保存执行修改对象对象TbBstFraudOperationhistory的符合条件的数据的方法
+        ///</summary>
+        ///<param name="userid">操作用户PKID</param>
+        ///<param name="isLog">是否记录数据变更</param>
+        ///<returns>返回执行结果</returns>
+        public static ResultModel Update(TbBstFraudOperationhistory info,object userid,bool isLog)
+        {
+        return	WELVIVO.JWBST.JWBSTDAL.TbBstFraudOperationhistoryDAL.Update(info,userid,isLog);
+        }
+
+
+
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using NHibernate;
+using WELVIVO.Framework.MSException;
+using System.Data.OracleClient;
+using WELVIVO.Framework.AuthUtility;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.JWBST.JWBSTEntity;
+
+namespace WELVIVO.JWBST.JWBSTDAL  
+{
+  /// <summary>  
+  /// 类名：TbBstUserImeiDAL  
+  /// </summary>
+  public class TbBstUserImeiDAL    
+  {      
+     /// <summary>    
+     /// 方法：ResultModel Delete(object imeipkid, object userid, bool isLog)    
+     /// 描述：删除一条数据    
+     /// 参数：imeipkid    
+    /// </summary>            
+    public static ResultModel Delete(object imeipkid,object userid,bool isLog)        
+    {     
+          ResultModel result = new ResultModel();
+          try
+          {
+              TbBstUserImei jt = Load(imeipkid);
+              if (isLog)
+              {
+
+              }
+              else
+              {
+                  Db.TransDelete(jt);
+              }
+              result.ErrorCode = 0;
+              result.FiledKey = Convert.ToString(imeipkid);
+              result.ISSucceed = true;
+              return result;
+          }
+          catch (Exception ex)
+          {
+              result.ErrorCode = -9994;
+              result.FiledKey = Convert.ToString(imeipkid);
+              result.ISSucceed = false;
+              MSEx.DealErr(ex, "实体类的删除操作");
+              return result;
+          }
+    }    
+    /// <summary>     
+    /// 方法：Load(object imeipkid)    
+    /// 描述：获取一个指定Id的对象    
+    /// </summary>            
+    public static TbBstUserImei Load(object imeipkid)      
+    {   
+          return Db.GetModel<TbBstUserImei>(imeipkid);
+    } 
+    /// <summary>     
+    /// 方法：IList<TbBstUserImei> SelectList()  
+    /// 描述：查询所有的数据表 
+    /// </summary>            
+    public static IList<TbBstUserImei> SelectList()
+    {
+         try 
+         { 
+             ICriteria criteria = Db.Session.CreateCriteria(typeof(TbBstUserImei));
+             IList<TbBstUserImei> list = criteria.List<TbBstUserImei>();
+             return list;  
+         }
+         catch (Exception ex) 
+         { 
+             MSEx.DealErr(ex, "查询");
+             return null;
+         } 
+         finally                   
+        { 
+        } 
+    }        
+    /// <summary>    
+    /// 方法：ResultModel Insert(TbBstUserImei info, object userid, bool isLog)    
+    /// 描述：插入一条数据    
+    /// 参数：实体类info    
+    /// </summary>            
+    public static ResultModel Insert(TbBstUserImei info, object userid, bool isLog)           
+    {   
+          ResultModel result = new ResultModel();
+          try
+          {
+              object ReturnPkId;
+              if (isLog)
+              {
+
+              }
+              else
+              {
+                  ReturnPkId = Db.TransInsert<TbBstUserImei>(info);
+              }
+              result.ErrorCode = 0;
+              
+              result.ISSucceed = true;
+              return result;
+          }
+          catch (Exception ex)
+          {
+              result.ErrorCode = -9998;
+              result.FiledKey = "";
+              result.ISSucceed = false;
+              MSEx.DealErr(ex, "实体类的插入操作");
+              
+              return result;
+          } 
+    }       
+    /// <summary>    
+    /// 方法：ResultModel Update(TbBstUserImei info, object userid, bool isLog)    
+    /// 描述：修改一条数据    
+    /// 参数：实体类info    
+    /// </summary>            
+    public static ResultModel Update(TbBstUserImei info, object userid, bool isLog)           
+    {      
+          ResultModel result = new ResultModel();
+          try
+          {
+              if (isLog)
+              {
+
+              }
+              else
+              {
+                  Db.TransUpdate(info);
+              }
+              result.ErrorCode = 0;
+              result.FiledKey = "";
+              result.ISSucceed = true;
+              return result;
+          }
+          catch (Exception ex)
+          {
+              result.ErrorCode = -9997;
+              result.FiledKey = "";
+              result.ISSucceed = false;
+              MSEx.DealErr(ex, "实体类的修改操作");
+              
+              return result;
+          }
+    }  
+  }
+}

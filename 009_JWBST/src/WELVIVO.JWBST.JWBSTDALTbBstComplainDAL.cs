@@ -1,0 +1,144 @@
+using System;
+using System.Collections;
+using NHibernate;
+using NHibernate.Criterion;
+using System.Data.SqlClient;
+using WELVIVO.Framework.MSException;
+using WELVIVO.Framework.AuthUtility;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.JWBST.JWBSTEntity;
+
+namespace WELVIVO.JWBST.JWBSTDAL
+{
+    /// <summary>
+    /// 实体类TbBstComplain 数据访问层
+    /// </summary>
+    public class TbBstComplainDAL
+	{
+		/// <summary>
+		///根据主键删除一条数据
+		/// </summary>
+		public static ResultModel Delete(object complainpkid, object userid, bool isLog)
+		{
+		    ResultModel rtn = new ResultModel();
+		    try
+		    {
+                WELVIVO.JWBST.JWBSTEntity.TbBstComplain entity = Load(complainpkid);
+		        if (isLog)
+		        {
+ 
+		        }
+		        else
+		        {
+		            Db.TransDelete<WELVIVO.JWBST.JWBSTEntity.TbBstComplain>(entity);
+		        }
+		        rtn.ErrorCode = 0;
+		        rtn.ISSucceed = true;
+		        return rtn;
+		    }
+		    catch (Exception ex)
+		    {
+		        rtn.ErrorCode = -9994;
+		        rtn.FiledKey = Convert.ToString(complainpkid);
+		        rtn.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的删除操作");
+		        return rtn;
+		    }
+		}
+		/// <summary>
+		///根据主键获取一条数据
+		/// </summary>
+		public static WELVIVO.JWBST.JWBSTEntity.TbBstComplain Load(object complainpkid)
+		{
+		    return Db.GetModel<WELVIVO.JWBST.JWBSTEntity.TbBstComplain>(complainpkid); 
+
+		}
+		/// <summary>
+		///获取全部数据
+		/// </summary>
+		public static System.Collections.Generic.IList<WELVIVO.JWBST.JWBSTEntity.TbBstComplain> SelectList()
+		{
+		    try
+		    {
+                ICriteria ctr = Db.Session.CreateCriteria(typeof(WELVIVO.JWBST.JWBSTEntity.TbBstComplain));
+		        
+                System.Collections.Generic.IList<WELVIVO.JWBST.JWBSTEntity.TbBstComplain> list = ctr.List<WELVIVO.JWBST.JWBSTEntity.TbBstComplain>();
+
+		        return list ;
+		    }
+		    catch (Exception ex)
+		    {
+                MSEx.DealErr(ex, "查询");
+		        return null;
+		    }
+		    finally
+		    {
+		    }
+		}
+		/// <summary>
+		///插入一条数据
+		/// </summary>
+		public static ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.TbBstComplain info, object userid, bool isLog)
+		{
+		    ResultModel rtn = new ResultModel();
+		    try
+		    {
+                
+		        if (isLog)
+		        {
+
+		        }
+		        else
+		        {
+                    object id = Db.TransInsert<WELVIVO.JWBST.JWBSTEntity.TbBstComplain>(info);
+
+		        }
+                rtn.ErrorCode = 0;
+                rtn.ISSucceed = true;
+		        return rtn;
+		    }
+		    catch (Exception ex)
+		    {
+		        rtn.ErrorCode = -9998;
+		        rtn.FiledKey = "";
+		        rtn.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的插入操作");
+		        return rtn;
+		    }
+
+		}
+		/// <summary>
+		///根据主键修改一条数据
+		/// </summary>
+		public static ResultModel Update(WELVIVO.JWBST.JWBSTEntity.TbBstComplain info, object userid, bool isLog)
+		{
+		    ResultModel rtn = new ResultModel();
+		    try
+		    {
+		        if (isLog)
+		        {
+		            rtn.ErrorCode = 0;
+		            rtn.FiledKey = "";
+		            rtn.ISSucceed = true;
+		        }
+		        else
+		        {
+                    Db.TransUpdate<WELVIVO.JWBST.JWBSTEntity.TbBstComplain >(info);
+                    rtn.ErrorCode = 0;
+                    rtn.FiledKey = "";
+                    rtn.ISSucceed = true;
+		        }
+		        return rtn;
+		    }
+		    catch (Exception ex)
+		    {
+		        rtn.ErrorCode = -9997;
+		        rtn.FiledKey = "";
+		        rtn.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的修改操作");
+		        return rtn;
+		    }
+		}
+		
+    }
+}

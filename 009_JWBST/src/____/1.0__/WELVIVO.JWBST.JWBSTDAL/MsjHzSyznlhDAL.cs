@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Data.OracleClient;
+using WELVIVO.JWBST.JWBSTEntity;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.Framework.AuthUtility;
+using WELVIVO.Framework.MSException;
+using NHibernate;
+using NHibernate.Criterion;
+namespace WELVIVO.JWBST.JWBSTDAL
+{
+	 /// <summary>
+	 /// 实体类DAL
+	/// </summary>
+	public class MsjHzSyznlhDAL
+	{
+
+
+
+        /// <summary>
+        /// 删除一个实体
+        /// </summary>
+        public static ResultModel Delete(Object syid, Object userid, bool isLog)
+        { 
+            ResultModel result = new ResultModel();
+            try
+            {
+                MsjHzSyznlh model = Load(syid);
+
+                
+                // 启动事务
+                if (isLog)
+                {
+	                // 记录日志
+	                AppLog log = new AppLog();
+	                log.UserId = Convert.ToString(userid);
+	                log.Id = System.Guid.NewGuid().ToString();
+	                log.LogContent = "删除";
+	                log.LogObject = "MSJ_HZ_SYZNLH";
+	                log.LogType = "操作日志";
+	                log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"); 
+        
+
+	                // 要删除的实体
+
+	                Db.TransDelete<MsjHzSyznlh,AppLog>(model,log); 
+                }
+                else
+                {
+	                // 要删除的实体
+	                Db.TransDelete<MsjHzSyznlh>(model); 
+                }
+
+
+                // 记录函数返回值
+                result.ErrorCode = 0; //方法调用成功		
+                result.FiledKey = Convert.ToString(syid);
+                result.ISSucceed = true;
+
+                return result;
+            }
+            catch (Exception ex)
+            {
+               // 记录函数返回值
+                result.ErrorCode = -9994; //实体类删除失败
+                result.FiledKey = Convert.ToString(syid);
+	            result.ISSucceed = false;
+
+                // 抛出异常
+                MSEx.DealErr(ex, "实体类的删除操作");
+                return result;
+            } 
+         }
+
+
+
+
+        /// <summary>
+        /// 加载一个实体
+        /// </summary>
+        public static MsjHzSyznlh Load(Object syid)
+        { 
+            //1.创建查询对象
+             return Db.GetModel<MsjHzSyznlh>(syid);
+        }
+
+
+
+
+
+        /// <summary>
+        /// 查询实体列表
+        /// </summary>
+        public static IList<MsjHzSyznlh> SelectList()
+        {
+            try
+            {
+	            //1.创建查询对象
+	            ICriteria criteria = Db.Session.CreateCriteria(typeof(MsjHzSyznlh));
+
+                //2.过滤掉已经删除的对象的对象
+                criteria.Add(Restrictions.Eq("Enabled", "1"));
+
+                // 返回
+                IList<MsjHzSyznlh> list = criteria.List<MsjHzSyznlh>();
+                return list;
+            }
+            catch (Exception ex)
+            {
+
+                // 抛出异常
+                MSEx.DealErr(ex, "查询");
+                return null;
+            }
+            finally
+            {
+		
+            }
+
+
+
+        }
+
+
+
+
+
+
+
+
+        /// <summary>
+        /// 插入一个实体
+        /// </summary>
+ 	    public static ResultModel Insert(MsjHzSyznlh info,Object userid,bool isLog)
+        {
+            ResultModel result = new ResultModel();
+            try
+            { 
+                Object id;
+
+                // 启动事务
+                if (isLog)
+                {
+	                // 记录日志
+	                AppLog log = new AppLog();
+	                log.UserId = Convert.ToString(userid);
+	                log.Id = System.Guid.NewGuid().ToString();
+	                log.LogContent = "新建";
+	                log.LogObject = "MSJ_HZ_SYZNLH";
+	                log.LogType = "操作日志";
+	                log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                
+
+	                // 插入
+	                 id= Db.TransInsert<MsjHzSyznlh,AppLog>(info,log); 
+                }
+                else
+                {
+                 	// 插入 
+                 	id=Db.TransInsert<MsjHzSyznlh>(info);
+                }
+                
+                	
+                // 记录函数返回值
+                result.ErrorCode = 0; //方法调用成功
+                result.FiledKey =Convert.ToString(id);
+                result.ISSucceed = true;
+
+                return result;
+            }
+            catch (Exception ex)
+            { 
+                // 记录函数返回值
+                result.ErrorCode = -9998; //实体类插入失败
+                result.FiledKey ="";
+	            result.ISSucceed = false;
+
+                // 抛出异常
+                MSEx.DealErr(ex, "实体类的插入操作");
+                return result;
+            } 
+        }
+
+
+
+
+
+        /// <summary>
+        /// 修改一个实体
+        /// </summary>
+ 	    public static ResultModel Update(MsjHzSyznlh info,Object userid,bool isLog)
+        {
+            ResultModel result = new ResultModel();
+            try
+            { 
+                // 启动事务
+                if (isLog)
+                {
+	                // 记录日志
+	                AppLog log = new AppLog();
+	                log.UserId = Convert.ToString(userid);
+	                log.Id = System.Guid.NewGuid().ToString();
+	                log.LogContent = "修改";
+	                log.LogObject = "MSJ_HZ_SYZNLH";
+	                log.LogType = "操作日志";
+	                log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                
+
+	                // 更新 
+	                Db.TransUpdate<MsjHzSyznlh, AppLog>(info, log);   
+                }
+                else
+                {
+                    // 更新 
+                    Db.TransUpdate<MsjHzSyznlh>(info);  
+                }
+               
+
+             
+
+                // 记录函数返回值
+                result.ErrorCode = 0; //方法调用成功
+                result.FiledKey ="";
+                result.ISSucceed = true;
+
+                return result;
+            }
+            catch (Exception ex)
+            { 
+                // 记录函数返回值
+                result.ErrorCode = -9997; //实体类修改失败
+                result.FiledKey ="";
+	            result.ISSucceed = false;
+
+                // 抛出异常
+                MSEx.DealErr(ex, "实体类的修改操作");
+                return result;
+            } 
+        }
+
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace WELVIVO.Framework.MSException
+{
+    public abstract class ErrDeal//异常处理类
+    {
+        #region  属性
+
+        private MsgFormat fmt = new MsgFormatDefault();
+        public MsgFormat Fmt
+        {
+            get { return fmt; }
+            set { fmt = new MsgFormatDefault(); }
+        }
+
+        #endregion
+        public abstract int DealError(Exception e);
+        public abstract int DealError();
+    }
+}

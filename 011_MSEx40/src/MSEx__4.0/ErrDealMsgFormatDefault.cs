@@ -1,0 +1,6 @@
+namespace WELVIVO.Framework.MSException
+{
+    public class MsgFormatDefault : MsgFormat
+    {
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Net.Mail;
+
+namespace WELVIVO.Framework.MSException
+{
+    public sealed class MSEx//异常类
+    {
+        public static int DealErr(Exception e, string msg)
+        {
+            ErrDeal err = null;
+            ExMsg.ErrMemo += ' ' + msg;
+            switch (ExMsg.ErrModel)
+            {
+                case 0:
+                    return 0;
+                case 1:
+                    err = new ErrDealLogFile();
+                    break;
+                case 5:
+                    err = new ErrDealMail();
+                    break;
+                case 3:
+                    err = new ErrDealEventLog();
+                    break;
+                default:
+                    err = new ErrDealLogFile();
+                    break;
+            }
+            err.DealError(e);
+            err = null;
+            return 0;
+        }
+        public static int DealErr(Exception e)
+        {
+            ErrDeal err = null;
+            switch (ExMsg.ErrModel)
+            {
+                case 0:
+                    return 0;
+                case 1:
+                    err = new ErrDealLogFile();
+                    break;
+                case 5:
+                    err = new ErrDealMail();
+                    break;
+                case 3:
+                    err = new ErrDealEventLog();
+                    break;
+                default:
+                    err = new ErrDealLogFile();
+                    break;
+            }
+            err.DealError(e);
+            err = null;
+            return 0;
+        }
+        public static int DealErr()
+        {
+            ErrDeal err = null;
+            switch (ExMsg.ErrModel)
+            {
+                case 0:
+                    return 0;
+                case 1:
+                    err = new ErrDealLogFile();
+                    break;
+                case 5:
+                    err = new ErrDealMail();
+                    break;
+                case 3:
+                    err = new ErrDealEventLog();
+                    break;
+                default:
+                    err = new ErrDealLogFile();
+                    break;
+            }
+            err.DealError();
+            err = null;
+            return 0;
+        }
+    }
+}

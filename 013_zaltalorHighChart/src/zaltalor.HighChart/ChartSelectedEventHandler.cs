@@ -1,0 +1,4 @@
+namespace zaltalor.HighChart
+{
+    public delegate void ChartSelectedEventHandler(object s, ChartSelectedEventArgs e);
+}

@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using System.Text;
+
+namespace zaltalor.HighChart
+{
+    public class StringBuilderLine
+    {
+        private StringBuilder sb = new StringBuilder();
+        public void Append(string str)
+        {
+            sb.Append(str);
+            sb.Append("\n");
+        }
+
+        public string ToString()
+        {
+            return sb.ToString();
+        }
+    }
+}
