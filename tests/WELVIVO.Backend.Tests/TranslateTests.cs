@@ -1,0 +1,25 @@
+using System.Data;
+using WELVIVO.Framework.AuthTranslate;
+using Xunit;
+
+namespace WELVIVO.Backend.Tests
+{
+    public class TranslateTests
+    {
+        [Fact]
+        public void ToChineseCaptionsKnownColumnsAndDropsRowNumber()
+        {
+            var ds = new DataSet();
+            var table = ds.Tables.Add("ADMIN_USER");
+            table.Columns.Add("R");
+            table.Columns.Add("ADMIN_ID");
+            table.Columns.Add("NOT_KNOWN");
+
+            Translate.ToChinese(ds, null);
+
+            Assert.False(table.Columns.Contains("R"));
+            Assert.Equal("管理员ID", table.Columns["ADMIN_ID"].Caption);
+            Assert.Equal("NOT_KNOWN", table.Columns["NOT_KNOWN"].Caption);
+        }
+    }
+}
