@@ -12,14 +12,14 @@ namespace WELVIVO.Framework.AuthDAL
     public sealed class Db
     {
         private const string sessionKey = "NHibernate.Db";
-        private static readonly Configuration configuration;
+        private static readonly NHibernate.Cfg.Configuration configuration;
         private static readonly ISessionFactory sessionFactory;
 
         private Db() { }
 
         static Db()
         {
-            configuration = new Configuration();
+            configuration = new NHibernate.Cfg.Configuration();
             sessionFactory = configuration.Configure(HttpContext.Current.Request.MapPath(ConfigurationManager.AppSettings["nhibernate.config"])).BuildSessionFactory();
         }
 

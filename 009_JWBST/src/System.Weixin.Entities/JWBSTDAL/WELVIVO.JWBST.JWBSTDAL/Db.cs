@@ -21,12 +21,12 @@
   
           private const string sessionKey = "NHibernate.Db";
   
-          private static readonly Configuration configuration;
+          private static readonly NHibernate.Cfg.Configuration configuration;
           private static readonly ISessionFactory sessionFactory;
   
           static Db()
           {
-              configuration = new Configuration();
+              configuration = new NHibernate.Cfg.Configuration();
               sessionFactory = configuration.Configure(HttpContext.Current.Request.MapPath(ConfigurationManager.AppSettings["nhibernate.config"])).BuildSessionFactory();
           }
   
