@@ -18,9 +18,9 @@ namespace zaltalor.HighChart
             if (AutoHeight)
             {
                 height = _xcategories.Split(',').Length * GroupItemWidth;
-                if (_width == -1)
+                if (_height == -1)
                 {
-                    _width = height;
+                    _height = height;
                 }
                 else
                 {
