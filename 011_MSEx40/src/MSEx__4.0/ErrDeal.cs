@@ -10,7 +10,7 @@ namespace WELVIVO.Framework.MSException
         public MsgFormat Fmt
         {
             get { return fmt; }
-            set { fmt = new MsgFormatDefault(); }
+            set { fmt = value; }
         }
 
         #endregion

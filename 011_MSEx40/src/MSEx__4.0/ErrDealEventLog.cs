@@ -7,7 +7,16 @@ namespace WELVIVO.Framework.MSException
     {
         public override int DealError(Exception e)
         {
-            return 0;
+            try
+            {
+                EventLog myEventLog = new EventLog(ExMsg.Log, ".", ExMsg.Source == string.Empty ? e.Source : ExMsg.Source);//初始化EventLog
+                myEventLog.WriteEntry(Fmt.Format(e), EventLogEntryType.Error);//向事件日志写入错误事件
+                return 0;
+            }
+            catch
+            {
+                return -1;
+            }
         }
         public override int DealError()
         {

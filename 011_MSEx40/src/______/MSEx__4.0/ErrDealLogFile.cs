@@ -25,7 +25,7 @@ namespace WELVIVO.Framework.MSException
                 {
                     Directory.CreateDirectory(ExMsg.FilePath);
                 }
-                strListFilePath = ExMsg.FilePath + "\\list.xml";  //列表xml文件的位置（文件名为list.xml）
+                strListFilePath = Path.Combine(ExMsg.FilePath, "list.xml");  //列表xml文件的位置（文件名为list.xml）
                 if (!File.Exists(strListFilePath))   //指定位置的列表文件如果不存在
                 {
                     CreateListFile(strListFilePath);    //创建列表xml文件
@@ -81,7 +81,7 @@ namespace WELVIVO.Framework.MSException
                 #endregion
 
                 #region 处理日志文件信息
-                strListFilePath = ExMsg.FilePath + "\\" + DateTime.Now.Year.ToString();
+                strListFilePath = Path.Combine(ExMsg.FilePath, DateTime.Now.Year.ToString());
                 if (DateTime.Now.Month >= 10)
                 { strListFilePath = strListFilePath + DateTime.Now.Month.ToString(); }
                 else
@@ -145,7 +145,7 @@ namespace WELVIVO.Framework.MSException
                 {
                     Directory.CreateDirectory(ExMsg.FilePath);
                 }
-                strListFilePath = ExMsg.FilePath + "\\list.xml";  //列表xml文件的位置（文件名为list.xml）
+                strListFilePath = Path.Combine(ExMsg.FilePath, "list.xml");  //列表xml文件的位置（文件名为list.xml）
                 if (!File.Exists(strListFilePath))   //指定位置的列表文件如果不存在
                 {
                     CreateListFile(strListFilePath);    //创建列表xml文件
@@ -201,7 +201,7 @@ namespace WELVIVO.Framework.MSException
                 #endregion
 
                 #region 处理日志文件信息
-                strListFilePath = ExMsg.FilePath + "\\" + DateTime.Now.Year.ToString();
+                strListFilePath = Path.Combine(ExMsg.FilePath, DateTime.Now.Year.ToString());
                 if (DateTime.Now.Month >= 10)
                 { strListFilePath = strListFilePath + DateTime.Now.Month.ToString(); }
                 else
@@ -287,7 +287,7 @@ namespace WELVIVO.Framework.MSException
             SearchString = errID.ToString();
             string strMethod = string.Empty;
             int i = 0;
-            strListFilePath = filePath + "\\list.xml";  //列表xml文件的位置（文件名为list.xml）
+            strListFilePath = Path.Combine(filePath, "list.xml");  //列表xml文件的位置（文件名为list.xml）
 
             if (File.Exists(strListFilePath))    //指定位置的列表文件如果存在
             {
@@ -303,9 +303,9 @@ namespace WELVIVO.Framework.MSException
                             for (i = 0; i < ErrDay.Count; i++)
                             {
                                 strMethod = ErrDay.Item(i).Attributes["method"].Value;
-                                if (File.Exists(filePath + "\\" + strMethod))
+                                if (File.Exists(Path.Combine(filePath, strMethod)))
                                 {
-                                    File.Delete(filePath + "\\" + strMethod);
+                                    File.Delete(Path.Combine(filePath, strMethod));
                                 }
                             }
                             ModeList.RemoveAll();
@@ -323,9 +323,9 @@ namespace WELVIVO.Framework.MSException
                     if (ModeList != null)
                     {
                         strMethod = ModeList.Attributes["method"].Value;
-                        if (File.Exists(filePath + "\\" + strMethod))
+                        if (File.Exists(Path.Combine(filePath, strMethod)))
                         {
-                            File.Delete(filePath + "\\" + strMethod);
+                            File.Delete(Path.Combine(filePath, strMethod));
                         }
                         ModeList.ParentNode.RemoveChild(ModeList);
                     }

@@ -1,0 +1,131 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Xml;
+using WELVIVO.Framework.MSException;
+using Xunit;
+
+namespace WELVIVO.Backend.Tests
+{
+    [CollectionDefinition("MSEx", DisableParallelization = true)]
+    public class MSExCollection { }
+
+    // ExMsg is static: these tests run alone and put the model and path back.
+    [Collection("MSEx")]
+    public class MSExTests : IDisposable
+    {
+        readonly int model = ExMsg.ErrModel;
+        readonly string path = ExMsg.FilePath;
+        static readonly string Day = DateTime.Now.ToString("yyyyMMdd");
+
+        public void Dispose() { ExMsg.ErrModel = model; ExMsg.FilePath = path; }
+
+        static string NewDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+
+        static Exception Thrown(string msg) { try { throw new InvalidOperationException(msg); } catch (Exception e) { return e; } }
+
+        static XmlDocument Load(string file) { var x = new XmlDocument(); x.Load(file); return x; }
+
+        [Fact]
+        public void LogFileGetsEachReportOfTheDay()
+        {
+            ExMsg.ErrModel = ExGlobal.LogFile;
+            ExMsg.FilePath = NewDir();
+            string mark = Guid.NewGuid().ToString();
+
+            MSEx.DealErr(Thrown(mark + "a"), "查询");
+            MSEx.DealErr(Thrown(mark + "b"), "删除");
+
+            var list = Load(Path.Combine(ExMsg.FilePath, "list.xml"));
+            Assert.Equal(Day + ".xml", list.SelectSingleNode("//exday[@id=" + Day + "]/@method").Value);
+            var errs = Load(Path.Combine(ExMsg.FilePath, Day + ".xml")).SelectNodes("/root/Err");
+            Assert.Equal(new[] { mark + "a", mark + "b" }, errs.Cast<XmlNode>().Select(n => n["ErrMessage"].InnerText));
+            Assert.StartsWith("AssemblyName: ", errs[1]["ErrDetail"].InnerText);
+            Assert.EndsWith(" 删除;", errs[1]["ErrDetail"].InnerText);
+        }
+
+        [Fact]
+        public void DeleteErrSingleRemovesOneEntryAndDeleteErrTheDayAndMonth()
+        {
+            ExMsg.ErrModel = ExGlobal.LogFile;
+            string dir = ExMsg.FilePath = NewDir(), dayFile = Path.Combine(dir, Day + ".xml");
+            MSEx.DealErr(Thrown("one"), "");
+            MSEx.DealErr(Thrown("two"), "");
+            var log = new ErrDealLogFile();
+
+            log.DeleteErrSingle(1, dayFile);
+            Assert.Equal("two", Load(dayFile).SelectSingleNode("/root/Err")["ErrMessage"].InnerText);
+            Assert.Single(Load(dayFile).SelectNodes("/root/Err").Cast<XmlNode>());
+
+            log.DeleteErr(int.Parse(Day), dir);
+            Assert.False(File.Exists(dayFile));
+            Assert.Null(Load(Path.Combine(dir, "list.xml")).SelectSingleNode("//exday"));
+
+            log.DeleteErr(int.Parse(Day.Substring(0, 6)), dir);
+            Assert.Null(Load(Path.Combine(dir, "list.xml")).SelectSingleNode("//exmonth"));
+        }
+
+        [Fact]
+        public void EventLogGetsTheReport()
+        {
+            ExMsg.ErrModel = ExGlobal.EventLog;
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + NewDir());
+            string mark = Guid.NewGuid().ToString();
+
+            Thrown(mark).DealErr("查询");
+
+            var entry = EventLog.GetEventLogs().SelectMany(l => l.Entries.Cast<EventLogEntry>()).Single();
+            Assert.Equal(EventLogEntryType.Error, entry.EntryType);
+            Assert.Equal(typeof(MSExTests).Assembly.GetName().Name, entry.Source);
+            Assert.Contains("Error Message: " + mark, entry.Message);
+        }
+
+        [Fact]
+        public void MailGetsTheReport()
+        {
+            string box = Path.Combine(NewDir(), "box"), mark = Guid.NewGuid().ToString();
+            var sink = Process.Start(new ProcessStartInfo("aiosmtpd", "-n -l 127.0.0.1:52525 -c aiosmtpd.handlers.Mailbox " + box) { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100; i++)
+                    try { new TcpClient("127.0.0.1", 52525).Close(); break; } catch (SocketException) { Thread.Sleep(100); }
+                ExMsg.ErrModel = ExGlobal.Mail;
+                ExMsg.SMTPHost = "127.0.0.1";
+                ExMsg.From = "msex@127.0.0.1";
+                ExMsg.To = "ops@127.0.0.1";
+                ExMsg.Subject = "MSEx";
+
+                MSEx.DealErr(Thrown(mark), "查询");
+            }
+            finally { sink.Kill(); sink.WaitForExit(); }
+
+            string mail = File.ReadAllText(Directory.GetFiles(Path.Combine(box, "new")).Single());
+            Assert.Contains("To: ops@127.0.0.1", mail);
+            string body = Encoding.UTF8.GetString(Convert.FromBase64String(mail.Substring(mail.IndexOf("\n\n"))));
+            Assert.Contains("Error Message: " + mark, body);
+            Assert.Contains("查询", body);
+        }
+
+        [Fact]
+        public void IsLogFromConfigDecidesWhetherLogPathGetsAFile()
+        {
+            Assert.True(File.Exists(Path.Combine(ReportWithConfig("true"), "list.xml")));
+            Assert.Single(Directory.GetFileSystemEntries(ReportWithConfig("false")));
+        }
+
+        // A new domain reads its own config, as a host with these settings would.
+        static string ReportWithConfig(string isLog)
+        {
+            string dir = NewDir(), config = Path.Combine(dir, "app.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key='isLog' value='" + isLog + "'/><add key='logPath' value='" + dir + "'/></appSettings></configuration>");
+            var domain = AppDomain.CreateDomain(isLog, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            domain.DoCallBack(() => MSEx.DealErr(Thrown("config"), ""));
+            AppDomain.Unload(domain);
+            return dir;
+        }
+    }
+}
