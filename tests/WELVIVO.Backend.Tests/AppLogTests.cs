@@ -1,7 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using WELVIVO.Framework.AuthBLL;
 using WELVIVO.Framework.AuthEntity;
+using WELVIVO.Framework.MSException;
 using Xunit;
 
 namespace WELVIVO.Backend.Tests
@@ -49,13 +52,15 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void AFailingWriteReturnsTheInsertErrorCode()
+        public void AFailingWriteReturnsTheInsertErrorCodeAndReportsIt()
         {
             using (new Host())
             {
                 var result = AppLogBLL.Insert(new AppLog { LogContent = "no id" }, "u", false);
                 Assert.False(result.ISSucceed);
                 Assert.Equal(-9998, result.ErrorCode);
+                string day = Path.Combine(ExMsg.FilePath, DateTime.Now.ToString("yyyyMMdd") + ".xml");
+                Assert.Contains("实体类的插入操作", XDocument.Load(day).Root.Elements("Err").Last().Element("ErrDetail").Value);
             }
         }
     }

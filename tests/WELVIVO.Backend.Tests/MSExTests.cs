@@ -15,14 +15,16 @@ namespace WELVIVO.Backend.Tests
     public class MSExCollection { }
 
     // ExMsg is static: these tests run alone and put the model and path back.
+    // The settings are the host's (site/Web.config), read through a request as a DAL's report would.
     [Collection("MSEx")]
     public class MSExTests : IDisposable
     {
+        readonly Host host = new Host();
         readonly int model = ExMsg.ErrModel;
         readonly string path = ExMsg.FilePath;
         static readonly string Day = DateTime.Now.ToString("yyyyMMdd");
 
-        public void Dispose() { ExMsg.ErrModel = model; ExMsg.FilePath = path; }
+        public void Dispose() { ExMsg.ErrModel = model; ExMsg.FilePath = path; host.Dispose(); }
 
         static string NewDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
