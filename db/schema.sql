@@ -27,3 +27,15 @@ create table APP_LOG_LOGIN (
   USER_NAME varchar,
   USER_TYPE varchar
 );
+
+-- JWBST tables only raw SQL uses (through OrclHelper): the download counter (one row, TbBstDownLoad)
+-- and the serial-number state per table (TbBstFastprocessDAL.GetLSH: date yyyyMMdd, max id as "0002").
+create table TB_BST_DOWNLOAD (
+  DOWNLOADTRAFFICSTATISTICS integer
+);
+
+create table TB_BST_LSH (
+  TABLENAME varchar,
+  LSHDATE varchar,
+  LSHMAXID varchar
+);

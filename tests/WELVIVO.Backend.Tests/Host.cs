@@ -28,6 +28,7 @@ namespace WELVIVO.Backend.Tests
         public void Dispose()
         {
             WELVIVO.Framework.AuthDAL.Db.CloseSession();
+            WELVIVO.JWBST.JWBSTDAL.Db.CloseSession();
             HttpContext.Current = null;
         }
     }
