@@ -26,7 +26,16 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 WELVIVO.JWBST.JWBSTEntity.TbBstComplain entity = Load(complainpkid);
 		        if (isLog)
 		        {
- 
+                    #region 日志
+                    AppLog log = new WELVIVO.Framework.AuthEntity.AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "删除";
+                    log.LogObject = "TB_BST_COMPLAIN";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransDelete<WELVIVO.JWBST.JWBSTEntity.TbBstComplain, WELVIVO.Framework.AuthEntity.AppLog>(entity, log);
+                    #endregion
 		        }
 		        else
 		        {
@@ -86,12 +95,22 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 
 		        if (isLog)
 		        {
-
+                    #region 日志
+                    AppLog log = new WELVIVO.Framework.AuthEntity.AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "新建";
+                    log.LogObject = "TB_BST_COMPLAIN";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    object id = Db.TransInsert<WELVIVO.JWBST.JWBSTEntity.TbBstComplain, WELVIVO.Framework.AuthEntity.AppLog>(info, log);
+                    #endregion
+                    rtn.FiledKey = Convert.ToString(id);
 		        }
 		        else
 		        {
                     object id = Db.TransInsert<WELVIVO.JWBST.JWBSTEntity.TbBstComplain>(info);
-
+                    rtn.FiledKey = Convert.ToString(id);
 		        }
                 rtn.ErrorCode = 0;
                 rtn.ISSucceed = true;
@@ -117,6 +136,16 @@ namespace WELVIVO.JWBST.JWBSTDAL
 		    {
 		        if (isLog)
 		        {
+                    #region 日志
+                    AppLog log = new WELVIVO.Framework.AuthEntity.AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = Guid.NewGuid().ToString();
+                    log.LogContent = "修改";
+                    log.LogObject = "TB_BST_COMPLAIN";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransUpdate<WELVIVO.JWBST.JWBSTEntity.TbBstComplain, WELVIVO.Framework.AuthEntity.AppLog>(info, log);
+                    #endregion
 		            rtn.ErrorCode = 0;
 		            rtn.FiledKey = "";
 		            rtn.ISSucceed = true;

@@ -31,7 +31,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     log.LogObject = "TB_BST_FRAUD_FEEDBACK";
                     log.LogType = "操作日志";
                     log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    Db.TransUpdate<TbBstFraudFeedback, AppLog>(model, log);
+                    Db.TransDelete<TbBstFraudFeedback, AppLog>(model, log);
                 }
                 else
                 {

@@ -30,6 +30,14 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 TbBstBreakRoleRec info = Load(carpkid);
                 if (isLog)
                 {
+                    AppLog applog = new AppLog();
+                    applog.UserId = Convert.ToString(userid);
+                    applog.Id = Guid.NewGuid().ToString();
+                    applog.LogContent = "删除";
+                    applog.LogObject = "TB_BST_BREAK_ROLE_REC";
+                    applog.LogType = "操作日志";
+                    applog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransDelete<TbBstBreakRoleRec, AppLog>(info, applog);
                 }
                 else
                 {
@@ -101,10 +109,19 @@ namespace WELVIVO.JWBST.JWBSTDAL
             {
                 if (isLog)
                 {
+                    AppLog applog = new AppLog();
+                    applog.UserId = Convert.ToString(userid);
+                    applog.Id = Guid.NewGuid().ToString();
+                    applog.LogContent = "新建";
+                    applog.LogObject = "TB_BST_BREAK_ROLE_REC";
+                    applog.LogType = "操作日志";
+                    applog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    rs.FiledKey = Convert.ToString(Db.TransInsert<TbBstBreakRoleRec, AppLog>(info, applog));
                 }
                 else
                 {
                     object r = Db.TransInsert<TbBstBreakRoleRec>(info);
+                    rs.FiledKey = Convert.ToString(r);
                 }
                 rs.ErrorCode = 0; 
                 rs.ISSucceed = true;
@@ -135,6 +152,14 @@ namespace WELVIVO.JWBST.JWBSTDAL
             {
                 if (isLog)
                 {
+                    AppLog applog = new AppLog();
+                    applog.UserId = Convert.ToString(userid);
+                    applog.Id = Guid.NewGuid().ToString();
+                    applog.LogContent = "修改";
+                    applog.LogObject = "TB_BST_BREAK_ROLE_REC";
+                    applog.LogType = "操作日志";
+                    applog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransUpdate<TbBstBreakRoleRec, AppLog>(info, applog);
                 }
                 else
                 {

@@ -33,7 +33,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     appLog.LogObject = "TB_BST_CASE_TODO";
                     appLog.LogType = "操作日志";
                     appLog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    Db.TransUpdate<TbBstCaseTodo, AppLog>(act, appLog);
+                    Db.TransDelete<TbBstCaseTodo, AppLog>(act, appLog);
                 }
                 else
                 {

@@ -36,7 +36,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
 
 
 
-					Db.TransUpdate(theTB_BST_CASE_APPLY, appLog);
+					Db.TransDelete(theTB_BST_CASE_APPLY, appLog);
 				}
 				else Db.TransDelete(theTB_BST_CASE_APPLY);
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using NHibernate;
 
 using WELVIVO.Framework.AuthUtility;
+using WELVIVO.Framework.AuthEntity;
 using WELVIVO.JWBST.JWBSTEntity;
 using System.Data.OracleClient;
 
@@ -26,6 +27,16 @@ namespace WELVIVO.JWBST.JWBSTDAL
 
 				if (isLog == true)
 				{
+					AppLog appLog = new AppLog();
+					appLog.UserId = Convert.ToString(userid);
+					appLog.Id = System.Guid.NewGuid().ToString();
+					appLog.LogContent = "删除";
+					appLog.LogObject = "TB_BST_USER";
+					appLog.LogType = "操作日志";
+					appLog.Opratetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+					theTB_BST_USER.Deltag = 1;
+					theTB_BST_USER.Deltime = DateTime.Now;
+					Db.TransUpdate(theTB_BST_USER, appLog);
 				}
 				else
 				{
@@ -95,10 +106,19 @@ namespace WELVIVO.JWBST.JWBSTDAL
 			{
 				if (isLog == true)
 				{
+					AppLog appLog = new AppLog();
+					appLog.UserId = Convert.ToString(userid);
+					appLog.Id = System.Guid.NewGuid().ToString();
+					appLog.LogContent = "新建";
+					appLog.LogObject = "TB_BST_USER";
+					appLog.LogType = "操作日志";
+					appLog.Opratetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+					RM.FiledKey = Convert.ToString(Db.TransInsert(info, appLog));
 				}
 				else
 				{
 					object errorKey = Db.TransInsert(info);
+					RM.FiledKey = Convert.ToString(errorKey);
 				}
 
 				RM.ErrorCode = 0;
@@ -129,6 +149,14 @@ namespace WELVIVO.JWBST.JWBSTDAL
 			{
 				if (isLog == true)
 				{
+					AppLog appLog = new AppLog();
+					appLog.UserId = Convert.ToString(userid);
+					appLog.Id = System.Guid.NewGuid().ToString();
+					appLog.LogContent = "修改";
+					appLog.LogObject = "TB_BST_USER";
+					appLog.LogType = "操作日志";
+					appLog.Opratetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+					Db.TransUpdate(info, appLog);
 				}
 				else
 				{

@@ -34,7 +34,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     applog.LogType = "操作日志";
                     applog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                    Db.TransUpdate<TbBstSmsSend, AppLog>(info, applog);
+                    Db.TransDelete<TbBstSmsSend, AppLog>(info, applog);
                 }
                 else
                 {

@@ -31,7 +31,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     log.LogObject = "TB_BST_CASE_LOG";
                     log.LogType = "操作日志";
                     log.Opratetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    Db.TransUpdate<TbBstCaseLog, AppLog>(model, log);
+                    Db.TransDelete<TbBstCaseLog, AppLog>(model, log);
                 }
                 else
                 {

@@ -31,7 +31,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     log.LogObject = "TB_MSJW_SQJG";
                     log.LogType = "操作日志";
                     log.Opratetime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                    Db.TransUpdate<TbMsjwSqjg, AppLog>(model, log);
+                    Db.TransDelete<TbMsjwSqjg, AppLog>(model, log);
                 }
                 else
                 {

@@ -35,7 +35,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     log.LogType = "操作日志";
                     log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                    Db.TransUpdate<TbBstCaseReturn, WELVIVO.Framework.AuthEntity.AppLog>(info, log);
+                    Db.TransDelete<TbBstCaseReturn, WELVIVO.Framework.AuthEntity.AppLog>(info, log);
                 }
                 else
                 {

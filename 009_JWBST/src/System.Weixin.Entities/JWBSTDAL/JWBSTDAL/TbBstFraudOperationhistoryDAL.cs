@@ -34,7 +34,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                   log.LogObject = "TB_BST_FRAUD_OPERATIONHISTORY";
                   log.LogType = "操作日志";
                   log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                  Db.TransUpdate<TbBstFraudOperationhistory, AppLog>(jt, log);
+                  Db.TransDelete<TbBstFraudOperationhistory, AppLog>(jt, log);
               }
               else
               {

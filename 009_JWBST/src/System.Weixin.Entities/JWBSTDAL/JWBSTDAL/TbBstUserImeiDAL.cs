@@ -27,7 +27,14 @@ namespace WELVIVO.JWBST.JWBSTDAL
               TbBstUserImei jt = Load(imeipkid);
               if (isLog)
               {
-
+                  AppLog log = new AppLog();
+                  log.UserId = Convert.ToString(userid);
+                  log.Id = Guid.NewGuid().ToString();
+                  log.LogContent = "删除";
+                  log.LogObject = "TB_BST_USER_IMEI";
+                  log.LogType = "操作日志";
+                  log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                  Db.TransDelete<TbBstUserImei, AppLog>(jt, log);
               }
               else
               {
@@ -89,14 +96,21 @@ namespace WELVIVO.JWBST.JWBSTDAL
               object ReturnPkId;
               if (isLog)
               {
-
+                  AppLog log = new AppLog();
+                  log.UserId = Convert.ToString(userid);
+                  log.Id = Guid.NewGuid().ToString();
+                  log.LogContent = "新建";
+                  log.LogObject = "TB_BST_USER_IMEI";
+                  log.LogType = "操作日志";
+                  log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                  ReturnPkId = Db.TransInsert<TbBstUserImei, AppLog>(info, log);
               }
               else
               {
                   ReturnPkId = Db.TransInsert<TbBstUserImei>(info);
               }
               result.ErrorCode = 0;
-              
+              result.FiledKey = Convert.ToString(ReturnPkId);
               result.ISSucceed = true;
               return result;
           }
@@ -122,7 +136,14 @@ namespace WELVIVO.JWBST.JWBSTDAL
           {
               if (isLog)
               {
-
+                  AppLog log = new AppLog();
+                  log.UserId = Convert.ToString(userid);
+                  log.Id = Guid.NewGuid().ToString();
+                  log.LogContent = "修改";
+                  log.LogObject = "TB_BST_USER_IMEI";
+                  log.LogType = "操作日志";
+                  log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                  Db.TransUpdate<TbBstUserImei, AppLog>(info, log);
               }
               else
               {

@@ -1,0 +1,31 @@
+using System;
+
+namespace WELVIVO.JWBST.JWBSTEntity
+{
+    /// <summary>
+    /// TB_BST_ONLINE_LETTER
+    /// </summary>
+    public class TbBstOnlineLetter
+    {
+        public virtual string Lsh { get; set; }
+        public virtual string Id { get; set; }
+        public virtual string Name { get; set; }
+        public virtual string Phone { get; set; }
+        public virtual string Email { get; set; }
+        public virtual string Address { get; set; }
+        public virtual string Content { get; set; }
+        public virtual string Createdate { get; set; }
+        public virtual string Modifydate { get; set; }
+        public virtual string Modifydatestr { get; set; }
+        public virtual decimal? Deltag { get; set; }
+        public virtual DateTime? Deltime { get; set; }
+        public virtual string Movesign { get; set; }
+        public virtual string Psd { get; set; }
+        public virtual string Replycontent { get; set; }
+        public virtual string Replysign { get; set; }
+        public virtual string Isview { get; set; }
+        public virtual DateTime? Viewtime { get; set; }
+        public virtual string Tabletype { get; set; }
+        public virtual string Ip { get; set; }
+    }
+}
