@@ -39,3 +39,24 @@ create table TB_BST_LSH (
   LSHDATE varchar,
   LSHMAXID varchar
 );
+
+-- The paging procedure (SPConst.SP.QueryByPage): the rows of page p_curPage (1-based) of p_pageSize rows
+-- (0: all rows) from a table or view, filtered by p_strWhere (no WHERE) and sorted by p_orderColumn
+-- p_orderStyle (by default the key); OUT the row and page totals and a cursor of the page's rows.
+create schema WELVIVO_SYSTEM;
+create function WELVIVO_SYSTEM.GETRECORDBYPAGE(
+  p_tableName varchar, p_FieldKey varchar, p_curPage integer, p_pageSize integer, p_fields varchar,
+  p_orderColumn varchar, p_strWhere varchar, p_orderStyle varchar,
+  out p_totalRecords integer, out p_totalPages integer, out v_cur refcursor)
+language plpgsql as $$
+declare
+  v_from varchar := ' from ' || p_tableName
+    || case when coalesce(p_strWhere, '') = '' then '' else ' where ' || p_strWhere end;
+begin
+  execute 'select count(*)' || v_from into p_totalRecords;
+  p_totalPages := case when coalesce(p_pageSize, 0) = 0 then 1 else ceil(p_totalRecords::numeric / p_pageSize) end;
+  open v_cur for execute 'select ' || coalesce(nullif(p_fields, ''), '*') || v_from
+    || ' order by ' || coalesce(nullif(p_orderColumn, ''), p_FieldKey) || ' ' || coalesce(p_orderStyle, '')
+    || case when coalesce(p_pageSize, 0) = 0 then ''
+       else ' limit ' || p_pageSize || ' offset ' || (greatest(p_curPage, 1) - 1) * p_pageSize end;
+end $$;

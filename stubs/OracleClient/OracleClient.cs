@@ -264,5 +264,44 @@ namespace System.Data.OracleClient
         public OracleDataAdapter(string selectCommandText, OracleConnection connection) { SelectCommand = new OracleCommand(selectCommandText, connection); }
 
         public new OracleCommand SelectCommand { get { return (OracleCommand)base.SelectCommand; } set { base.SelectCommand = value; } }
+
+        public event EventHandler<RowUpdatingEventArgs> RowUpdating;
+        protected override void OnRowUpdating(RowUpdatingEventArgs value) { if (RowUpdating != null) RowUpdating(this, value); }
+    }
+
+    // Builds the INSERT/UPDATE/DELETE of an adapter from its select command, with ':pN' parameters.
+    public sealed class OracleCommandBuilder : DbCommandBuilder
+    {
+        public OracleCommandBuilder(OracleDataAdapter adapter) { DataAdapter = adapter; }
+
+        protected override void ApplyParameterInfo(DbParameter parameter, DataRow row, System.Data.StatementType statementType, bool whereClause) { }
+        protected override string GetParameterName(int parameterOrdinal) { return ":p" + parameterOrdinal; }
+        protected override string GetParameterName(string parameterName) { return ":" + parameterName; }
+        protected override string GetParameterPlaceholder(int parameterOrdinal) { return ":p" + parameterOrdinal; }
+        protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
+        {
+            if (adapter == DataAdapter) ((OracleDataAdapter)adapter).RowUpdating -= Updating;
+            else ((OracleDataAdapter)adapter).RowUpdating += Updating;
+        }
+        private void Updating(object sender, RowUpdatingEventArgs e) { RowUpdatingHandler(e); }
+
+        // The procedure's parameters, in order, from PostgreSQL's catalogue.
+        public static void DeriveParameters(OracleCommand command)
+        {
+            string[] name = command.CommandText.ToLowerInvariant().Split('.');
+            var query = new OracleCommand("select p.parameter_name, p.parameter_mode, p.data_type from information_schema.parameters p"
+                + " join information_schema.routines r on r.specific_name = p.specific_name and r.specific_schema = p.specific_schema"
+                + " where r.routine_name = :name and r.routine_schema = coalesce(:schema, current_schema()) order by p.ordinal_position", command.Connection);
+            query.Parameters.Add(new OracleParameter("name", name[name.Length - 1]));
+            query.Parameters.Add(new OracleParameter("schema", name.Length > 1 ? name[0] : (object)DBNull.Value));
+            command.Parameters.Clear();
+            using (DbDataReader r = query.ExecuteReader())
+                while (r.Read())
+                {
+                    var p = r.GetString(2) == "refcursor" ? new OracleParameter(r.GetString(0), OracleType.Cursor) : new OracleParameter(r.GetString(0), null);
+                    p.Direction = r.GetString(1) == "IN" ? ParameterDirection.Input : r.GetString(1) == "OUT" ? ParameterDirection.Output : ParameterDirection.InputOutput;
+                    command.Parameters.Add(p);
+                }
+        }
     }
 }
