@@ -39,9 +39,9 @@ namespace WELVIVO.Framework.AuthDAL {
                 QueryByPage pageView = new QueryByPage();
                 SqlConditionList SCLsearch = new SqlConditionList();
                 SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_SFZH", userloginname), SqlLogicOper.LOG_OR);
-                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_LOGINNAME", userloginname), SqlLogicOper.LOG_AND);
-                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_PASSWORD", pwd), SqlLogicOper.LOG_OR);
-                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "ENABLED", "1"), SqlLogicOper.LOG_OR);
+                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_LOGINNAME", userloginname), SqlLogicOper.LOG_OR);
+                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_PASSWORD", pwd), SqlLogicOper.LOG_AND);
+                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "ENABLED", "1"), SqlLogicOper.LOG_AND);
                 userTable = pageView.GetRecordByPage("*", SCLsearch.ToSql(), "", 1, 1, "V_APP_ORGANIZATION_USER", "APPUSER_ID", "").Tables[0];
                 if (userTable != null && userTable.Rows.Count > 0) {
                     return userTable.Rows[0]["APPUSER_ID"]; ;
@@ -71,8 +71,8 @@ namespace WELVIVO.Framework.AuthDAL {
                 if (!string.IsNullOrEmpty((string)userSFZH))
                     SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_SFZH", userSFZH), SqlLogicOper.LOG_OR);
                 if (!string.IsNullOrEmpty((string)userJH))
-                    SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_LOGINNAME", userJH), SqlLogicOper.LOG_AND);
-                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "ENABLED", "1"), SqlLogicOper.LOG_OR);
+                    SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_LOGINNAME", userJH), SqlLogicOper.LOG_OR);
+                SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "ENABLED", "1"), SqlLogicOper.LOG_AND);
                 userTable = pageView.GetRecordByPage("*", SCLsearch.ToSql(), "", 1, 1, "V_APP_ORGANIZATION_USER", "APPUSER_ID", "").Tables[0];
                 if (userTable != null && userTable.Rows.Count > 0) {
                     return userTable.Rows[0]["APPUSER_ID"]; ;

@@ -314,10 +314,6 @@ namespace WELVIVO.Framework.AuthDAL
             }
             catch (System.Exception ex)
             {
-                if (transaction != null)
-                {
-                    transaction.Rollback();
-                }
                 throw ex;
             }
         }

@@ -138,6 +138,7 @@ namespace WELVIVO.Framework.AuthDAL
              }
              else
              {
+                 Db.DeleteArr(adminidArr, fieldKey, idArr, isLog, null);
                  return 1;
              }
 
