@@ -1187,3 +1187,13 @@ create table ENT_USER_STATION (
 );
 
 create view V_APP_ORGANIZATION_USER as select * from APP_ORGANIZATION_USER;
+
+-- The resources an app user holds through the roles, with their images (LB: the image's category; a
+-- resource without image has none), which the menu pages through (Authorize.SelectUserResImagePermission).
+create view V_APP_RESOURCE_IMAGE as
+select distinct r.*, ri.IMAGE_ID, ri.LB, i.IMAGE_MC, i.IMAGE_VALUE, ru.APPUSER_ID
+from APP_RESOURCE r
+join APP_ROLE_RESOURCE rr on rr.RES_ID = r.RES_ID
+join APP_ROLE_USER ru on ru.ROLE_ID = rr.ROLE_ID
+left join APP_RESOURCE_IMAGE ri on ri.RES_ID = r.RES_ID
+left join APP_IMAGE i on i.IMAGE_ID = ri.IMAGE_ID;

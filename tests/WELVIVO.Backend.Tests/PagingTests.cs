@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using WELVIVO.Framework.AuthBLL;
+using WELVIVO.Framework.AuthEntity;
 using WELVIVO.Framework.AuthUtility;
 using WELVIVO.Framework.DatabaseHelper;
 using WELVIVO.Framework.Query;
@@ -72,6 +74,66 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(4L, da.ExecuteScalar(false, CommandType.Text, "select count(*)" + where, da.DataParameter("userid", user)));
 
                 Assert.Equal(-1, da.ExecuteNonQuery(false, CommandType.Text, "delete from NO_SUCH_TABLE"));
+            }
+        }
+    }
+
+    /// <summary>
+    /// The Auth jobs that page through the procedure: admins and app users found by ID card or police number,
+    /// the menu of all enabled resources, and the menu images of a user's resources.
+    /// </summary>
+    public class PagedAuthTests
+    {
+        static void Sql(string sql, params string[] values)
+        {
+            var da = new DataAccess();
+            Assert.Equal(1, da.ExecuteNonQuery(false, CommandType.Text, sql, values.Select((v, i) => da.DataParameter("v" + i, v)).ToArray()));
+        }
+
+        [Fact]
+        public void AdminsAndAppUsersAreFoundByIdCardOrPoliceNumber()
+        {
+            string sfzh = Guid.NewGuid().ToString(), jh = Guid.NewGuid().ToString(), name = Guid.NewGuid().ToString(), admin, user;
+            using (new Host())
+            {
+                admin = AdminUserBLL.Insert(new AdminUser { AdminName = "a" }, "u", false).FiledKey;
+                Sql("update ADMIN_USER set ADMIN_SFZH = :v0, ADMIN_JH = :v1 where ADMIN_ID = :v2", sfzh, jh, admin);
+                user = AppOrganizatiOnUserBLL.Insert(new AppOrganizatiOnUser { UserLoginname = name, Enabled = "1" }, "u", false).FiledKey;
+                Sql("update APP_ORGANIZATION_USER set USER_SFZH = :v0 where APPUSER_ID = :v1", sfzh, user);
+            }
+            using (new Host())
+            {
+                Assert.Equal(admin, AdminUserBLL.LoadAdmin(sfzh, null));
+                Assert.Equal(admin, AdminUserBLL.LoadAdmin(null, jh));
+                Assert.Equal("-9993", AdminUserBLL.LoadAdmin(jh, null));
+                Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate(sfzh, null));
+                Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate("", name));
+                Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate(jh, null));
+            }
+        }
+
+        [Fact]
+        public void MenusListEnabledResourcesAndTheImagesOfAUsersResources()
+        {
+            string user = Guid.NewGuid().ToString(), area = Guid.NewGuid().ToString(), res, off;
+            using (new Host())
+            {
+                res = AppResouRceBLL.Insert(new AppResouRce { AreaId = area, Enabled = "1", ResOrder = "1" }, "u", false).FiledKey;
+                off = AppResouRceBLL.Insert(new AppResouRce { AreaId = area, Enabled = "0" }, "u", false).FiledKey;
+                string role = AppRoleBLL.Insert(new AppRole { AreaId = area, Enabled = "1" }, "u", false).FiledKey;
+                AppRoleUseRBLL.Insert(new AppRoleUseR { AppuserId = user, RoleId = role }, "u", false);
+                AppRoleResouRceBLL.Insert(new AppRoleResouRce { RoleId = role, ResId = res }, "u", false);
+                AppResourceImageBLL.Insert(new AppResourceImage { ResId = res, ImageId = "i", Lb = "menu" }, "u", false);
+            }
+            using (new Host())
+            {
+                var all = AppResouRceBLL.SelectAllForDataTable().Rows.Cast<DataRow>().Select(r => r["RES_ID"]).ToList();
+                Assert.Contains(res, all);
+                Assert.DoesNotContain(off, all);
+                Assert.Equal(res, Authorize.SelectUserResImagePermission(area, "menu", user).Rows.Cast<DataRow>().Single()["RES_ID"]);
+                Assert.Empty(Authorize.SelectUserResImagePermission(area, "menu", Guid.NewGuid().ToString()).Rows);
+                Assert.Single(Authorize.SelectUserResImagePermission("menu", user).Rows);
+                Assert.Empty(Authorize.SelectUserResImagePermission("toolbar", user).Rows);
             }
         }
     }
