@@ -6,6 +6,7 @@ using System.Collections;
 using WELVIVO.Framework.MSException;
 using WELVIVO.Framework.AuthUtility;
 using WELVIVO.JWBST.JWBSTEntity;
+using GjpcsqRecord = WELVIVO.JWBST.JWBSTEntity.MsjFzGjpcsq;
 
 namespace WELVIVO.JWBST.JWBSTDAL
 {

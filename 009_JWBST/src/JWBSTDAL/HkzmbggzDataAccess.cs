@@ -6,6 +6,7 @@ using System.Collections;
 using WELVIVO.Framework.MSException;
 using WELVIVO.Framework.AuthUtility;
 using WELVIVO.JWBST.JWBSTEntity;
+using HkzmbggzRecord = WELVIVO.JWBST.JWBSTEntity.MsjHzHkzmbggz;
 
 namespace WELVIVO.JWBST.JWBSTDAL
 {

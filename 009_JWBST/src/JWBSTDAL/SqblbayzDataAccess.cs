@@ -6,6 +6,7 @@ using System.Collections;
 using WELVIVO.Framework.MSException;
 using WELVIVO.Framework.AuthUtility;
 using WELVIVO.JWBST.JWBSTEntity;
+using SqblbayzRecord = WELVIVO.JWBST.JWBSTEntity.MsjBaSqblbayz;
 
 namespace WELVIVO.JWBST.JWBSTDAL
 {

@@ -19,24 +19,24 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <param name="userid">操作人.</param>
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Delete(sqid, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjXjCjywfzjlzmsqDAL.Delete(sqid, userid, isLog);
         }
 
         /// <summary>
         /// 装载方法.
         /// </summary>
         /// <param name="sqid"></param>
-        public static WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord Load(object sqid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjXjCjywfzjlzmsq Load(object sqid)
         {
-            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Load(sqid);
+            return WELVIVO.JWBST.JWBSTDAL.MsjXjCjywfzjlzmsqDAL.Load(sqid);
         }
 
         /// <summary>
         /// 查询列表方法.
         /// </summary>
-        public static IList<WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjXjCjywfzjlzmsq> SelectList()
         {
-            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.SelectList();
+            return WELVIVO.JWBST.JWBSTDAL.MsjXjCjywfzjlzmsqDAL.SelectList();
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjXjCjywfzjlzmsq info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Insert(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjXjCjywfzjlzmsqDAL.Insert(info, userid, isLog);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.CriminalInterviewRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjXjCjywfzjlzmsq info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.CriminalInterviewRecordDAL.Update(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjXjCjywfzjlzmsqDAL.Update(info, userid, isLog);
         }
 
     }

@@ -19,24 +19,24 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <param name="userid">操作人.</param>
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Delete(sqid, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.SqblbayzDataAccess.Delete(sqid, userid, isLog);
         }
 
         /// <summary>
         /// 装载方法.
         /// </summary>
         /// <param name="sqid"></param>
-        public static WELVIVO.JWBST.JWBSTEntity.FileRecord Load(object sqid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjBaSqblbayz Load(object sqid)
         {
-            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Load(sqid);
+            return WELVIVO.JWBST.JWBSTDAL.SqblbayzDataAccess.Load(sqid);
         }
 
         /// <summary>
         /// 查询列表方法.
         /// </summary>
-        public static IList<WELVIVO.JWBST.JWBSTEntity.FileRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjBaSqblbayz> SelectList()
         {
-            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.SelectList();
+            return WELVIVO.JWBST.JWBSTDAL.SqblbayzDataAccess.SelectList();
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.FileRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjBaSqblbayz info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Insert(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.SqblbayzDataAccess.Insert(info, userid, isLog);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.FileRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjBaSqblbayz info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.FileRecordDAL.Update(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.SqblbayzDataAccess.Update(info, userid, isLog);
         }
 
     }

@@ -19,24 +19,24 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <param name="userid">操作人.</param>
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object ryid, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Delete(ryid, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcZysjryDAL.Delete(ryid, userid, isLog);
         }
 
         /// <summary>
         /// 装载方法.
         /// </summary>
         /// <param name="ryid"></param>
-        public static WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel Load(object ryid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcZysjry Load(object ryid)
         {
-            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Load(ryid);
+            return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcZysjryDAL.Load(ryid);
         }
 
         /// <summary>
         /// 查询列表方法.
         /// </summary>
-        public static IList<WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcZysjry> SelectList()
         {
-            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.SelectList();
+            return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcZysjryDAL.SelectList();
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcZysjry info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Insert(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcZysjryDAL.Insert(info, userid, isLog);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.SafetyCasePersonnel info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcZysjry info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.SafetyCasePersonnelDAL.Update(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcZysjryDAL.Update(info, userid, isLog);
         }
 
     }

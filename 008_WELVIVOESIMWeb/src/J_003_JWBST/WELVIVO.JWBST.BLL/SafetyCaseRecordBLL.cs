@@ -19,24 +19,24 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <param name="userid">操作人.</param>
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object gcid, object userid, bool isLog)
         {
-			return WELVIVO.JWBST.JWBSTDAL.SafetyCaseRecordDAL.Delete(gcid,userid,isLog);
+			return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcsjfaDAL.Delete(gcid,userid,isLog);
         }
 
         /// <summary>
         /// 装载方法.
         /// </summary>
         /// <param name="gcid"></param>
-        public static WELVIVO.JWBST.JWBSTEntity.SafetyCaseRecord Load(object gcid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcsjfa Load(object gcid)
         {
-			return WELVIVO.JWBST.JWBSTDAL.SafetyCaseRecordDAL.Load(gcid);
+			return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcsjfaDAL.Load(gcid);
         }
 
         /// <summary>
         /// 查询列表方法.
         /// </summary>
-        public static IList<WELVIVO.JWBST.JWBSTEntity.SafetyCaseRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcsjfa> SelectList()
         {
-			 return WELVIVO.JWBST.JWBSTDAL.SafetyCaseRecordDAL.SelectList();
+			 return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcsjfaDAL.SelectList();
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.SafetyCaseRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcsjfa info, object userid, bool isLog)
         {
-			return WELVIVO.JWBST.JWBSTDAL.SafetyCaseRecordDAL.Insert(info,userid,isLog);
+			return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcsjfaDAL.Insert(info,userid,isLog);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.SafetyCaseRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjZaAqjsffgcsjfa info, object userid, bool isLog)
         {
-			return WELVIVO.JWBST.JWBSTDAL.SafetyCaseRecordDAL.Update(info,userid,isLog);
+			return WELVIVO.JWBST.JWBSTDAL.MsjZaAqjsffgcsjfaDAL.Update(info,userid,isLog);
         }
 
     }

@@ -19,24 +19,24 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <param name="userid">操作人.</param>
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.UnitRecordDAL.Delete(sqid, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjBaDwzxzpbaybaDAL.Delete(sqid, userid, isLog);
         }
 
         /// <summary>
         /// 装载方法.
         /// </summary>
         /// <param name="sqid"></param>
-        public static WELVIVO.JWBST.JWBSTEntity.UnitRecord Load(object sqid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjBaDwzxzpbayba Load(object sqid)
         {
-            return WELVIVO.JWBST.JWBSTDAL.UnitRecordDAL.Load(sqid);
+            return WELVIVO.JWBST.JWBSTDAL.MsjBaDwzxzpbaybaDAL.Load(sqid);
         }
 
         /// <summary>
         /// 查询列表方法.
         /// </summary>
-        public static IList<WELVIVO.JWBST.JWBSTEntity.UnitRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjBaDwzxzpbayba> SelectList()
         {
-            return WELVIVO.JWBST.JWBSTDAL.UnitRecordDAL.SelectList();
+            return WELVIVO.JWBST.JWBSTDAL.MsjBaDwzxzpbaybaDAL.SelectList();
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.UnitRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjBaDwzxzpbayba info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.UnitRecordDAL.Insert(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjBaDwzxzpbaybaDAL.Insert(info, userid, isLog);
         }
 
         /// <summary>
@@ -54,9 +54,9 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// </summary>
         /// <param name="info"></param>
         /// <param name="userid">操作人.</param>
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.UnitRecord info, object userid, bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjBaDwzxzpbayba info, object userid, bool isLog)
         {
-            return WELVIVO.JWBST.JWBSTDAL.UnitRecordDAL.Update(info, userid, isLog);
+            return WELVIVO.JWBST.JWBSTDAL.MsjBaDwzxzpbaybaDAL.Update(info, userid, isLog);
         }
 
     }

@@ -22,7 +22,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Delete(Object sqid,  Object userid, bool isLog)
         {
-            return MsjFzGjpcsqDAL.Delete(sqid, userid, isLog);
+            return GjpcsqDataAccess.Delete(sqid, userid, isLog);
         }
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static MsjFzGjpcsq Load(Object sqid)
         {
-            return MsjFzGjpcsqDAL.Load(sqid);
+            return GjpcsqDataAccess.Load(sqid);
         }
 		
 		/// <summary>
@@ -41,7 +41,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static IList<MsjFzGjpcsq> SelectList()
         {
-            return MsjFzGjpcsqDAL.SelectList();
+            return GjpcsqDataAccess.SelectList();
         }
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Insert(MsjFzGjpcsq info, Object userid, bool isLog)
         {
-            return MsjFzGjpcsqDAL.Insert(info, userid, isLog);
+            return GjpcsqDataAccess.Insert(info, userid, isLog);
         }
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Update(MsjFzGjpcsq info, Object userid, bool isLog)
         {
-            return MsjFzGjpcsqDAL.Update(info, userid, isLog);
+            return GjpcsqDataAccess.Update(info, userid, isLog);
         }
         }
 }

@@ -22,7 +22,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Delete(Object ddid,  Object userid, bool isLog)
         {
-            return MsjHzGbgrddlhDAL.Delete(ddid, userid, isLog);
+            return GbgrddlhDataAccess.Delete(ddid, userid, isLog);
         }
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static MsjHzGbgrddlh Load(Object ddid)
         {
-            return MsjHzGbgrddlhDAL.Load(ddid);
+            return GbgrddlhDataAccess.Load(ddid);
         }
 		
 		/// <summary>
@@ -41,7 +41,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static IList<MsjHzGbgrddlh> SelectList()
         {
-            return MsjHzGbgrddlhDAL.SelectList();
+            return GbgrddlhDataAccess.SelectList();
         }
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Insert(MsjHzGbgrddlh info, Object userid, bool isLog)
         {
-            return MsjHzGbgrddlhDAL.Insert(info, userid, isLog);
+            return GbgrddlhDataAccess.Insert(info, userid, isLog);
         }
 
 
@@ -67,7 +67,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Update(MsjHzGbgrddlh info, Object userid, bool isLog)
         {
-            return MsjHzGbgrddlhDAL.Update(info, userid, isLog);
+            return GbgrddlhDataAccess.Update(info, userid, isLog);
         }
 		
 			

@@ -22,7 +22,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Delete(Object sqid,  Object userid, bool isLog)
         {
-            return MsjHzHkqySqryDAL.Delete(sqid, userid, isLog);
+            return ApplicantDataAccess.Delete(sqid, userid, isLog);
         }
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static MsjHzHkqySqry Load(Object sqid)
         {
-            return MsjHzHkqySqryDAL.Load(sqid);
+            return ApplicantDataAccess.Load(sqid);
         }
 		
 		/// <summary>
@@ -41,7 +41,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static IList<MsjHzHkqySqry> SelectList()
         {
-            return MsjHzHkqySqryDAL.SelectList();
+            return ApplicantDataAccess.SelectList();
         }
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Insert(MsjHzHkqySqry info, Object userid, bool isLog)
         {
-            return MsjHzHkqySqryDAL.Insert(info, userid, isLog);
+            return ApplicantDataAccess.Insert(info, userid, isLog);
         }
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Update(MsjHzHkqySqry info, Object userid, bool isLog)
         {
-            return MsjHzHkqySqryDAL.Update(info, userid, isLog);
+            return ApplicantDataAccess.Update(info, userid, isLog);
         }
         }
 }

@@ -22,7 +22,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Delete(Object sqid,  Object userid, bool isLog)
         {
-            return MsjHzHkzmbggzDAL.Delete(sqid, userid, isLog);
+            return HkzmbggzDataAccess.Delete(sqid, userid, isLog);
         }
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static MsjHzHkzmbggz Load(Object sqid)
         {
-            return MsjHzHkzmbggzDAL.Load(sqid);
+            return HkzmbggzDataAccess.Load(sqid);
         }
 		
 		/// <summary>
@@ -41,7 +41,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static IList<MsjHzHkzmbggz> SelectList()
         {
-            return MsjHzHkzmbggzDAL.SelectList();
+            return HkzmbggzDataAccess.SelectList();
         }
 		
 		/// <summary>
@@ -53,7 +53,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Insert(MsjHzHkzmbggz info, Object userid, bool isLog)
         {
-            return MsjHzHkzmbggzDAL.Insert(info, userid, isLog);
+            return HkzmbggzDataAccess.Insert(info, userid, isLog);
         }
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace WELVIVO.JWBST.JWBSTBLL
         /// <returns></returns>
         public static ResultModel Update(MsjHzHkzmbggz info, Object userid, bool isLog)
         {
-            return MsjHzHkzmbggzDAL.Update(info, userid, isLog);
+            return HkzmbggzDataAccess.Update(info, userid, isLog);
         }
         }
 }

@@ -81,6 +81,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
             try
             {
                 ICriteria criteria = Db.Session.CreateCriteria(typeof(MsjHzSldedsfz));
+                criteria.Add(Restrictions.Eq("Enabled", "1"));
 
                 IList<MsjHzSldedsfz> ruleList = criteria.List<MsjHzSldedsfz>();
                 return ruleList;

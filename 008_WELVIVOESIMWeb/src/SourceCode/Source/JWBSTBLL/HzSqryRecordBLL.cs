@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid,object userid,bool isLog)
         {
-             return HzSqryRecordDAL.Delete(sqid,userid,isLog);
+             return ApplicantDataAccess.Delete(sqid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.HzSqryRecord Load(object sqid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjHzHkqySqry Load(object sqid)
         {
-            return HzSqryRecordDAL.Load(sqid);
+            return ApplicantDataAccess.Load(sqid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.HzSqryRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjHzHkqySqry> SelectList()
         {
-             return HzSqryRecordDAL.SelectList();
+             return ApplicantDataAccess.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.HzSqryRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjHzHkqySqry info,object userid,bool isLog)
         {
-            return HzSqryRecordDAL.Insert(info,userid,isLog);
+            return ApplicantDataAccess.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.HzSqryRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjHzHkqySqry info,object userid,bool isLog)
         {
-            return HzSqryRecordDAL.Update(info,userid,isLog);
+            return ApplicantDataAccess.Update(info,userid,isLog);
         }
     }
 }

@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object slid,object userid,bool isLog)
         {
-             return SldedsfzRecordDAL.Delete(slid,userid,isLog);
+             return MsjHzSldedsfzDAL.Delete(slid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.SldedsfzRecord Load(object slid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjHzSldedsfz Load(object slid)
         {
-            return SldedsfzRecordDAL.Load(slid);
+            return MsjHzSldedsfzDAL.Load(slid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.SldedsfzRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjHzSldedsfz> SelectList()
         {
-             return SldedsfzRecordDAL.SelectList();
+             return MsjHzSldedsfzDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.SldedsfzRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjHzSldedsfz info,object userid,bool isLog)
         {
-            return SldedsfzRecordDAL.Insert(info,userid,isLog);
+            return MsjHzSldedsfzDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.SldedsfzRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjHzSldedsfz info,object userid,bool isLog)
         {
-            return SldedsfzRecordDAL.Update(info,userid,isLog);
+            return MsjHzSldedsfzDAL.Update(info,userid,isLog);
         }
     }
 }

@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object qyid,object userid,bool isLog)
         {
-             return BafwqyslRecordDAL.Delete(qyid,userid,isLog);
+             return MsjBaBafwqyslDAL.Delete(qyid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.BafwqyslRecord Load(object qyid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjBaBafwqysl Load(object qyid)
         {
-            return BafwqyslRecordDAL.Load(qyid);
+            return MsjBaBafwqyslDAL.Load(qyid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.BafwqyslRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjBaBafwqysl> SelectList()
         {
-             return BafwqyslRecordDAL.SelectList();
+             return MsjBaBafwqyslDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.BafwqyslRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjBaBafwqysl info,object userid,bool isLog)
         {
-            return BafwqyslRecordDAL.Insert(info,userid,isLog);
+            return MsjBaBafwqyslDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.BafwqyslRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjBaBafwqysl info,object userid,bool isLog)
         {
-            return BafwqyslRecordDAL.Update(info,userid,isLog);
+            return MsjBaBafwqyslDAL.Update(info,userid,isLog);
         }
     }
 }

@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object sqid,object userid,bool isLog)
         {
-             return FzSqRecordDAL.Delete(sqid,userid,isLog);
+             return MsjFzXzfysqDAL.Delete(sqid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.FzSqRecord Load(object sqid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjFzXzfysq Load(object sqid)
         {
-            return FzSqRecordDAL.Load(sqid);
+            return MsjFzXzfysqDAL.Load(sqid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.FzSqRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjFzXzfysq> SelectList()
         {
-             return FzSqRecordDAL.SelectList();
+             return MsjFzXzfysqDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.FzSqRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjFzXzfysq info,object userid,bool isLog)
         {
-            return FzSqRecordDAL.Insert(info,userid,isLog);
+            return MsjFzXzfysqDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.FzSqRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjFzXzfysq info,object userid,bool isLog)
         {
-            return FzSqRecordDAL.Update(info,userid,isLog);
+            return MsjFzXzfysqDAL.Update(info,userid,isLog);
         }
     }
 }

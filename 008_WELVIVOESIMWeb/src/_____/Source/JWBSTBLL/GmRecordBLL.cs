@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object gmid,object userid,bool isLog)
         {
-             return GmRecordDAL.Delete(gmid,userid,isLog);
+             return MsjZaJdhxpgmpzDAL.Delete(gmid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.GmRecord Load(object gmid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjZaJdhxpgmpz Load(object gmid)
         {
-            return GmRecordDAL.Load(gmid);
+            return MsjZaJdhxpgmpzDAL.Load(gmid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.GmRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjZaJdhxpgmpz> SelectList()
         {
-             return GmRecordDAL.SelectList();
+             return MsjZaJdhxpgmpzDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.GmRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjZaJdhxpgmpz info,object userid,bool isLog)
         {
-            return GmRecordDAL.Insert(info,userid,isLog);
+            return MsjZaJdhxpgmpzDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.GmRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjZaJdhxpgmpz info,object userid,bool isLog)
         {
-            return GmRecordDAL.Update(info,userid,isLog);
+            return MsjZaJdhxpgmpzDAL.Update(info,userid,isLog);
         }
     }
 }

@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object qyid,object userid,bool isLog)
         {
-             return HkqyRecordDAL.Delete(qyid,userid,isLog);
+             return HkqyDataAccess.Delete(qyid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.HkqyRecord Load(object qyid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjHzHkqy Load(object qyid)
         {
-            return HkqyRecordDAL.Load(qyid);
+            return HkqyDataAccess.Load(qyid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.HkqyRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjHzHkqy> SelectList()
         {
-             return HkqyRecordDAL.SelectList();
+             return HkqyDataAccess.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.HkqyRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjHzHkqy info,object userid,bool isLog)
         {
-            return HkqyRecordDAL.Insert(info,userid,isLog);
+            return HkqyDataAccess.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.HkqyRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjHzHkqy info,object userid,bool isLog)
         {
-            return HkqyRecordDAL.Update(info,userid,isLog);
+            return HkqyDataAccess.Update(info,userid,isLog);
         }
     }
 }

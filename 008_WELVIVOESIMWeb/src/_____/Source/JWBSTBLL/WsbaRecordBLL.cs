@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object dwid,object userid,bool isLog)
         {
-             return WsbaRecordDAL.Delete(dwid,userid,isLog);
+             return MsjWjWsbaDAL.Delete(dwid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.WsbaRecord Load(object dwid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjWjWsba Load(object dwid)
         {
-            return WsbaRecordDAL.Load(dwid);
+            return MsjWjWsbaDAL.Load(dwid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.WsbaRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjWjWsba> SelectList()
         {
-             return WsbaRecordDAL.SelectList();
+             return MsjWjWsbaDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.WsbaRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjWjWsba info,object userid,bool isLog)
         {
-            return WsbaRecordDAL.Insert(info,userid,isLog);
+            return MsjWjWsbaDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.WsbaRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjWjWsba info,object userid,bool isLog)
         {
-            return WsbaRecordDAL.Update(info,userid,isLog);
+            return MsjWjWsbaDAL.Update(info,userid,isLog);
         }
     }
 }

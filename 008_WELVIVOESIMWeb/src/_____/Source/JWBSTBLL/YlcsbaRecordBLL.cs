@@ -14,23 +14,23 @@ namespace WELVIVO.JWBST.JWBSTBLL
     {
         public static WELVIVO.Framework.AuthUtility.ResultModel Delete(object dwid,object userid,bool isLog)
         {
-             return YlcsbaRecordDAL.Delete(dwid,userid,isLog);
+             return MsjZaYlcsbaDAL.Delete(dwid,userid,isLog);
         }
-        public static WELVIVO.JWBST.JWBSTEntity.YlcsbaRecord Load(object dwid)
+        public static WELVIVO.JWBST.JWBSTEntity.MsjZaYlcsba Load(object dwid)
         {
-            return YlcsbaRecordDAL.Load(dwid);
+            return MsjZaYlcsbaDAL.Load(dwid);
         }
-        public static IList<WELVIVO.JWBST.JWBSTEntity.YlcsbaRecord> SelectList()
+        public static IList<WELVIVO.JWBST.JWBSTEntity.MsjZaYlcsba> SelectList()
         {
-             return YlcsbaRecordDAL.SelectList();
+             return MsjZaYlcsbaDAL.SelectList();
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.YlcsbaRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Insert(WELVIVO.JWBST.JWBSTEntity.MsjZaYlcsba info,object userid,bool isLog)
         {
-            return YlcsbaRecordDAL.Insert(info,userid,isLog);
+            return MsjZaYlcsbaDAL.Insert(info,userid,isLog);
         }
-        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.YlcsbaRecord info,object userid,bool isLog)
+        public static WELVIVO.Framework.AuthUtility.ResultModel Update(WELVIVO.JWBST.JWBSTEntity.MsjZaYlcsba info,object userid,bool isLog)
         {
-            return YlcsbaRecordDAL.Update(info,userid,isLog);
+            return MsjZaYlcsbaDAL.Update(info,userid,isLog);
         }
     }
 }
