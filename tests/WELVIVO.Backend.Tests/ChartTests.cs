@@ -9,8 +9,12 @@ using zaltalor.HighChart;
 
 namespace WELVIVO.Backend.Tests
 {
-    public class ChartTests
+    // In a request, as a page would: the first use of System.Web then reads the host's settings (site/).
+    public class ChartTests : IDisposable
     {
+        readonly Host host = new Host();
+        public void Dispose() { host.Dispose(); }
+
         static readonly object[][] Rows =
         {
             new object[] { "k1", "Jan", 1, 1.5 }, new object[] { "k2", "Feb", 2, -2.25 },

@@ -1,11 +1,16 @@
+using System;
 using System.Data;
 using WELVIVO.Framework.AuthTranslate;
 using Xunit;
 
 namespace WELVIVO.Backend.Tests
 {
-    public class TranslateTests
+    // In a request, as a page would: the first use of System.Web then reads the host's settings (site/).
+    public class TranslateTests : IDisposable
     {
+        readonly Host host = new Host();
+        public void Dispose() { host.Dispose(); }
+
         [Fact]
         public void ToChineseCaptionsKnownColumnsAndDropsRowNumber()
         {
