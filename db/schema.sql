@@ -627,9 +627,9 @@ create table TB_BST_ONLINE_LETTER (
 create table TB_BST_ONLINEREPORT (
   REPORTID varchar primary key,
   R_CONTENT varchar,
-  R_IMAGE varchar,
+  R_IMAGE bytea,
   R_DATE varchar,
-  R_SOUND varchar,
+  R_SOUND bytea,
   R_PHONE varchar,
   MOVESIGN varchar,
   R_GPS_X varchar,

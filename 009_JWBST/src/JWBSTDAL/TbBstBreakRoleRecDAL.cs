@@ -207,7 +207,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     listmodel.BreakType = dt3.Rows[i]["break_type"].ToString(); 
                     listmodel.BreakScore = dt3.Rows[i]["break_score"].ToString();
                     listmodel.BreakStatus = dt3.Rows[i]["break_status"].ToString();
-                    listmodel.UpdateDate = Convert.ToDateTime(dt3.Rows[i]["update_date"]);
+                    listmodel.UpdateDate = dt3.Rows[i]["update_date"] as DateTime?;
                     listn.Add(listmodel);
                 }
             }

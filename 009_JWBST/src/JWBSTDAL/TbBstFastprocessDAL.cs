@@ -222,7 +222,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     m_TbBstFastprocess.FastPhonea = retlDT.Rows[i]["FAST_PHONEA"].ToString();
                     m_TbBstFastprocess.FastPhoneb = retlDT.Rows[i]["FAST_PHONEB"].ToString();
                     m_TbBstFastprocess.FastUptime = Convert.ToDateTime(retlDT.Rows[i]["FAST_UPTIME"]);
-                    m_TbBstFastprocess.FastAudittime = Convert.ToDateTime(retlDT.Rows[i]["fast_audittime"].ToString());
+                    m_TbBstFastprocess.FastAudittime = retlDT.Rows[i]["fast_audittime"] as DateTime?;
                     m_TbBstFastprocess.FastAuditresult = retlDT.Rows[i]["fast_auditresult"].ToString();
                     if (retlDT.Rows[i]["fast_auditstatus"].ToString() == "0")
                     {
@@ -259,7 +259,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 result.FastPhonea = retDT.Rows[0]["FAST_PHONEA"].ToString();
                 result.FastPhoneb = retDT.Rows[0]["FAST_PHONEB"].ToString();
                 result.FastUptime = Convert.ToDateTime(retDT.Rows[0]["FAST_UPTIME"]);
-                result.FastAudittime = Convert.ToDateTime(retDT.Rows[0]["fast_audittime"].ToString());
+                result.FastAudittime = retDT.Rows[0]["fast_audittime"] as DateTime?;
                 result.FastAuditresult = retDT.Rows[0]["fast_auditresult"].ToString();
                 if (retDT.Rows[0]["fast_auditstatus"].ToString() == "0")
                 {

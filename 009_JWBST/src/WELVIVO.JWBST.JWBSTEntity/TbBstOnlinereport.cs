@@ -7,9 +7,9 @@ namespace WELVIVO.JWBST.JWBSTEntity
     {
         public virtual string Reportid { get; set; }
         public virtual string RContent { get; set; }
-        public virtual string RImage { get; set; }
+        public virtual byte[] RImage { get; set; }
         public virtual string RDate { get; set; }
-        public virtual string RSound { get; set; }
+        public virtual byte[] RSound { get; set; }
         public virtual string RPhone { get; set; }
         public virtual string Movesign { get; set; }
         public virtual string RGpsX { get; set; }
