@@ -763,6 +763,20 @@ create table TB_MSJW_SQJG (
   MOVESIGN varchar,
   PKID varchar
 );
+
+-- JWBST views only raw SQL reads: V_LETTER (LetterDAL.GetLikeInfo: a writer's appeals and letters,
+-- TABLETYPE telling which, with the handling result TB_MSJW_SQJG holds for each under its ID) and
+-- V_TB_BST_APPEALMANAGEMENT (TbBstAppealVistDAL: the letters counted beside the appeals, by kind).
+create view V_LETTER as
+select x.ID, x.TABLETYPE, x.CONTENT, x.CREATEDATE, x.PHONE, x.PSD, s.ZB_BLJG, s.ZB_BLRQ from (
+  select ID, TABLETYPE, CONTENT, to_char(CREATEDATE, 'yyyy-mm-dd hh24:mi:ss') CREATEDATE, PHONE, PSD from TB_BST_APPEAL
+  union all select ID, TABLETYPE, CONTENT, CREATEDATE, PHONE, PSD from TB_BST_DIRECTOR_LETTER
+  union all select ID, TABLETYPE, CONTENT, CREATEDATE, PHONE, PSD from TB_BST_ONLINE_LETTER) x
+left join TB_MSJW_SQJG s on s.ID = x.ID;
+
+create view V_TB_BST_APPEALMANAGEMENT as
+select ID, cast('局长信箱' as varchar) APPEALTYPE, cast(CREATEDATE as timestamp) CREATEDATE from TB_BST_DIRECTOR_LETTER
+union all select ID, cast('网上信访' as varchar), cast(CREATEDATE as timestamp) from TB_BST_ONLINE_LETTER;
 -- The paging procedure (SPConst.SP.QueryByPage): the rows of page p_curPage (1-based) of p_pageSize rows
 -- (0: all rows) from a table or view, filtered by p_strWhere (no WHERE) and sorted by p_orderColumn
 -- p_orderStyle (by default the key); OUT the row and page totals and a cursor of the page's rows.

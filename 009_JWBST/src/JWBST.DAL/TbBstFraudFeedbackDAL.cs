@@ -178,7 +178,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
         ///
         public static int DelInsertID(string insertId)
         {
-            string sql = "delete tb_bst_fraud_feedback t where t.insideid = :insideid";
+            string sql = "delete from tb_bst_fraud_feedback t where t.insideid = :insideid";
             OracleParameter[] parms = new OracleParameter[] {
             new OracleParameter(":insideid", (object)insertId ?? DBNull.Value)
             };

@@ -188,7 +188,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
         /// <param name="applyid"></param>
         public static void UpdateTodoByapplyid(string applyid)
         {
-            string sql = "update tb_bst_case_todo t set t.status = '0',t.movesign = '0' where t.applyid = '" + (applyid ?? "").Replace("'", "''") + "'";
+            string sql = "update tb_bst_case_todo t set status = '0',movesign = '0' where t.applyid = '" + (applyid ?? "").Replace("'", "''") + "'";
             OrclHelper.ExecuteOracle(sql);
         }
         

@@ -199,7 +199,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 theTb.Createdate = Convert.ToDateTime(dt.Rows[0]["CREATEDATE"].ToString());
                 theTb.Isaudit = dt.Rows[0]["ISAUDIT"].ToString();
                 theTb.Reason = dt.Rows[0]["REASON"].ToString();
-                theTb.Auditdate = Convert.ToDateTime(dt.Rows[0]["AUDITDATE"].ToString());
+                theTb.Auditdate = dt.Rows[0]["AUDITDATE"] as DateTime?;
                 theTb.Movesign = dt.Rows[0]["MOVESIGN"].ToString();
                 theTb.Ipaddress = dt.Rows[0]["IPADDRESS"].ToString();
                 theTb.Code = dt.Rows[0]["CODE"].ToString();
@@ -238,7 +238,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 theTb.Createdate = Convert.ToDateTime(dt.Rows[0]["CREATEDATE"].ToString());
                 theTb.Isaudit = dt.Rows[0]["ISAUDIT"].ToString();
                 theTb.Reason = dt.Rows[0]["REASON"].ToString();
-                theTb.Auditdate = Convert.ToDateTime(dt.Rows[0]["AUDITDATE"].ToString());
+                theTb.Auditdate = dt.Rows[0]["AUDITDATE"] as DateTime?;
                 theTb.Movesign = dt.Rows[0]["MOVESIGN"].ToString();
                 theTb.Ipaddress = dt.Rows[0]["IPADDRESS"].ToString();
                 theTb.Code = dt.Rows[0]["CODE"].ToString();

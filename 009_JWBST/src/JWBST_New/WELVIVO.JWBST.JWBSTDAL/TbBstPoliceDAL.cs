@@ -38,7 +38,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     log.LogType = "操作日志";
                     log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-                    info.PoliceDel = "0";
+                    info.PoliceDel = "1";
                     Db.TransUpdate<TbBstPolice, WELVIVO.Framework.AuthEntity.AppLog>(info, log);
                 }
                 else
@@ -195,9 +195,9 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 List<TBstFindPolice> listPolices = new List<TBstFindPolice>();
                 StringBuilder sb = new StringBuilder();
                 //根据距离 取出 5条数据
-                sb.Append("select *　from (");
-                sb.Append("select police_pkid,police_name,police_address,police_gps_x_bd,police_gps_y_bd,(abs(:GPS_X - police_gps_x_bd)) + (abs(:GPS_Y - police_gps_y_bd)) as gps from tb_bst_police where police_type = :police_type order by gps)");
-                sb.Append("where rownum <= 5");
+                sb.Append("select * from (");
+                sb.Append("select police_pkid,police_name,police_address,police_gps_x_bd,police_gps_y_bd,(abs(cast(:GPS_X as numeric) - police_gps_x_bd)) + (abs(cast(:GPS_Y as numeric) - police_gps_y_bd)) as gps from tb_bst_police where police_type = :police_type order by gps)");
+                sb.Append(" t fetch first 5 rows only");
                 System.Data.OracleClient.OracleParameter[] parameters = {
                       new System.Data.OracleClient.OracleParameter(":police_type",police_type),
                       new System.Data.OracleClient.OracleParameter(":GPS_X",GPS_X),
