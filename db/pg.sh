@@ -26,4 +26,4 @@ fi
 psql() { "$PGBIN/psql" -q -h 127.0.0.1 -p $PORT -U postgres -v ON_ERROR_STOP=1 "$@"; }
 psql -d postgres -tc "select 1 from pg_database where datname='welvivo'" | grep -q 1 \
   || psql -d postgres -c "create database welvivo"
-psql -d welvivo -c "set client_min_messages=warning" -c "drop schema public cascade; create schema public;" -f "$here/schema.sql"
+psql -d welvivo -c "set client_min_messages=warning" -c "drop schema public cascade; drop schema if exists welvivo_system cascade; create schema public;" -f "$here/schema.sql"
