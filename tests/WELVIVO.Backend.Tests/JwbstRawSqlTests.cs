@@ -175,5 +175,15 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(sound, read.RSound);
             }
         }
+
+        [Fact]
+        public void J6_ReadersGiveTheirConnectionBack()
+        {
+            using (new Host())
+            {
+                for (int i = 0; i < 120; i++) TbBstFastprocessFileBLL.GetPicByLSH(Guid.NewGuid().ToString());
+                Assert.Empty(TbBstFastprocessFileBLL.GetPicByLSH(Guid.NewGuid().ToString()));
+            }
+        }
     }
 }

@@ -331,6 +331,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                     lsh = reader["lshdate"].ToString();
                     strsql = reader["lshmaxid"].ToString();
                 }
+                reader.Close();
                 lshmaxid = lsh + strsql;
                 int xx = int.Parse(lshmaxid.Substring(8));
                 xx++;

@@ -200,6 +200,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
 
                 list.Add(obj);
             }
+            reader.Close();
 
             return list;
         }

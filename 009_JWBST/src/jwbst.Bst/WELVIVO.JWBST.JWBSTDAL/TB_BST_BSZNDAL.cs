@@ -227,6 +227,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 pklist.Add(pk);
 
             }
+            reader.Close();
             return pklist;
 
         }

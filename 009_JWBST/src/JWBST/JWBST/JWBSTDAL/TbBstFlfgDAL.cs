@@ -248,6 +248,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 flfgbt = oracleDataReader[0].ToString();
                 list.Add(flfgbt);
             }
+            oracleDataReader.Close();
             return list;
         }
         #endregion
