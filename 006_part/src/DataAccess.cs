@@ -137,7 +137,7 @@ namespace WELVIVO.Framework.DatabaseHelper
                         returnDataType = System.Data.OracleClient.OracleType.Cursor;
                         return new System.Data.OracleClient.OracleParameter[ParameterTotalNumber];
                     case "oledb":
-                        return new System.Data.SqlClient.SqlParameter[ParameterTotalNumber];
+                        return new System.Data.OleDb.OleDbParameter[ParameterTotalNumber];
                     case "odbc":
                         return new System.Data.Odbc.OdbcParameter[ParameterTotalNumber];
                     case "mysql":

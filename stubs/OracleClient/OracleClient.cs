@@ -150,8 +150,12 @@ namespace System.Data.OracleClient
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
+            OracleConnection closeWith = (behavior & CommandBehavior.CloseConnection) != 0 ? Connection : null;
             if (CommandType == CommandType.StoredProcedure)
-                return new OracleDataReader(CallProcedure(), (behavior & CommandBehavior.CloseConnection) != 0 ? Connection : null);
+                return new OracleDataReader(CallProcedure(), closeWith);
+            // As Oracle's, a reader opened in a transaction can be read after the commit: it holds its rows.
+            if (Transaction != null)
+                return new OracleDataReader(new DataTableReader(Fetch(CommandText, parameters.Cast<OracleParameter>())), closeWith);
             return new OracleDataReader(Prepared(CommandText, parameters.Cast<OracleParameter>()).ExecuteReader(behavior), null);
         }
 
@@ -191,7 +195,7 @@ namespace System.Data.OracleClient
                             object value = row.GetValue(row.GetOrdinal(p.Name.ToLowerInvariant()));
                             if (p.IsCursor) cursors.Add(value.ToString()); else p.Value = value;
                         }
-                var tables = cursors.Select(c => Fetch("fetch all from \"" + c.Replace("\"", "\"\"") + "\"")).DefaultIfEmpty(new DataTable()).ToArray();
+                var tables = cursors.Select(c => Fetch("fetch all from \"" + c.Replace("\"", "\"\"") + "\"", new OracleParameter[0])).DefaultIfEmpty(new DataTable()).ToArray();
                 if (own != null) own.Commit();
                 return new DataTableReader(tables);
             }
@@ -202,10 +206,10 @@ namespace System.Data.OracleClient
             }
         }
 
-        private DataTable Fetch(string sql)
+        private DataTable Fetch(string sql, IEnumerable<OracleParameter> binds)
         {
             var table = new DataTable();
-            using (NpgsqlDataReader r = Prepared(sql, new OracleParameter[0]).ExecuteReader())
+            using (NpgsqlDataReader r = Prepared(sql, binds).ExecuteReader())
             {
                 for (int i = 0; i < r.FieldCount; i++) table.Columns.Add(r.GetName(i), r.GetFieldType(i));
                 var values = new object[r.FieldCount];

@@ -21,10 +21,10 @@ namespace WELVIVO.Backend.Tests
     {
         readonly Host host = new Host();
         readonly int model = ExMsg.ErrModel;
-        readonly string path = ExMsg.FilePath;
+        readonly string path = ExMsg.FilePath, log = ExMsg.Log, source = ExMsg.Source, message = ExMsg.ErrMessage;
         static readonly string Day = DateTime.Now.ToString("yyyyMMdd");
 
-        public void Dispose() { ExMsg.ErrModel = model; ExMsg.FilePath = path; host.Dispose(); }
+        public void Dispose() { ExMsg.ErrModel = model; ExMsg.FilePath = path; ExMsg.Log = log; ExMsg.Source = source; ExMsg.ErrMessage = message; host.Dispose(); }
 
         static string NewDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
 
@@ -47,7 +47,7 @@ namespace WELVIVO.Backend.Tests
             var errs = Load(Path.Combine(ExMsg.FilePath, Day + ".xml")).SelectNodes("/root/Err");
             Assert.Equal(new[] { mark + "a", mark + "b" }, errs.Cast<XmlNode>().Select(n => n["ErrMessage"].InnerText));
             Assert.StartsWith("AssemblyName: ", errs[1]["ErrDetail"].InnerText);
-            Assert.EndsWith(" 删除;", errs[1]["ErrDetail"].InnerText);
+            Assert.EndsWith("ErrorMemo: 删除;", errs[1]["ErrDetail"].InnerText); // its own note only
         }
 
         [Fact]
@@ -79,11 +79,25 @@ namespace WELVIVO.Backend.Tests
             string mark = Guid.NewGuid().ToString();
 
             Thrown(mark).DealErr("查询");
+            ExMsg.Log = "MSEx";
+            ExMsg.Source = "WELVIVO";
+            ExMsg.ErrMessage = mark + "b";
+            MSEx.DealErr(); // what ExMsg holds, on its log and source
 
-            var entry = EventLog.GetEventLogs().SelectMany(l => l.Entries.Cast<EventLogEntry>()).Single();
-            Assert.Equal(EventLogEntryType.Error, entry.EntryType);
-            Assert.Equal(typeof(MSExTests).Assembly.GetName().Name, entry.Source);
-            Assert.Contains("Error Message: " + mark, entry.Message);
+            var entries = EventLog.GetEventLogs().SelectMany(l => l.Entries.Cast<EventLogEntry>()).ToList();
+            Assert.Equal(2, entries.Count);
+            Assert.All(entries, e => Assert.Equal(EventLogEntryType.Error, e.EntryType));
+            Assert.Contains("Error Message: " + mark + "\r", entries.Single(e => e.Source == typeof(MSExTests).Assembly.GetName().Name).Message);
+            Assert.Contains("Error Message: " + mark + "b", new EventLog("MSEx").Entries.Cast<EventLogEntry>().Single(e => e.Source == "WELVIVO").Message);
+
+            var eventLog = new ErrDealEventLog();
+            Assert.True(eventLog.Exists("MSEx") && eventLog.SourceExists("WELVIVO"));
+            eventLog.Clear();
+            Assert.Empty(new EventLog("MSEx").Entries);
+            eventLog.DeleteEventSource("WELVIVO");
+            Assert.False(eventLog.SourceExists("WELVIVO"));
+            eventLog.Delete("MSEx");
+            Assert.False(eventLog.Exists("MSEx"));
         }
 
         [Fact]

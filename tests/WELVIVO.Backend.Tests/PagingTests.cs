@@ -37,6 +37,9 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal("日志内容", second.Columns["LOG_CONTENT"].Caption);
 
                 var info = new QueryInfo { QTableName = "APP_LOG", FieldKey = "ID", Where = "USER_ID='" + user + "'", SortFields = "LOG_CONTENT", SortType = "ASC", PageSize = 0 };
+                info.AddShowFields("");
+                info.AddShowFields("ID");
+                info.AddShowFields("LOG_CONTENT");
                 DataTable all = page.GetRecordByPageForExcel(info).Tables[0];
                 Assert.Equal(new object[] { "a", "b", "c" }, all.Rows.Cast<DataRow>().Select(r => r["日志内容"]));
             }
@@ -58,11 +61,12 @@ namespace WELVIVO.Backend.Tests
                 var da = new DataAccess();
                 string where = " from APP_LOG where USER_ID = :userid";
                 Assert.Equal(3L, da.ExecuteScalar(false, CommandType.Text, "select count(*)" + where, da.DataParameter("userid", user)));
-                using (IDataReader r = da.ExecuteReader(false, CommandType.Text, "select LOG_CONTENT" + where + " order by 1", da.DataParameter("userid", user)))
-                {
-                    Assert.True(r.Read());
-                    Assert.Equal("a", r.GetString(0));
-                }
+                foreach (bool inTransaction in new[] { false, true }) // in a transaction too, the reader is read after the commit
+                    using (IDataReader r = da.ExecuteReader(inTransaction, CommandType.Text, "select LOG_CONTENT" + where + " order by 1", da.DataParameter("userid", user)))
+                    {
+                        Assert.True(r.Read());
+                        Assert.Equal("a", r.GetString(0));
+                    }
 
                 // the paging procedure, its parameters taken from the database
                 DataSet ds = da.ExecuteDataset(true, "WELVIVO_SYSTEM.GETRECORDBYPAGE", "APP_LOG", "ID", 1, 0, "LOG_CONTENT", "LOG_CONTENT", "USER_ID='" + user + "'", "DESC", null, null, null);

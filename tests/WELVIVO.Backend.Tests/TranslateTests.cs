@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.Data;
 using WELVIVO.Framework.AuthTranslate;
 using Xunit;
@@ -25,6 +26,19 @@ namespace WELVIVO.Backend.Tests
             Assert.False(table.Columns.Contains("R"));
             Assert.Equal("管理员ID", table.Columns["ADMIN_ID"].Caption);
             Assert.Equal("NOT_KNOWN", table.Columns["NOT_KNOWN"].Caption);
+        }
+
+        [Fact]
+        public void GetChineseColumnAndACallersDictionaryKeepTheDefaultCaptions()
+        {
+            var ds = new DataSet();
+            ds.Tables.Add("ADMIN_USER").Columns.Add("ADMIN_ID");
+
+            Translate.ToChinese(ds, new StringDictionary { { "ADMIN_USER.ADMIN_ID", "编号" } });
+
+            Assert.Equal("编号", ds.Tables[0].Columns[0].Caption);
+            Assert.Equal("管理员ID", Translate.GetChineseColumn(ds).Rows[0]["ChineseCol"]);
+            Assert.Equal("管理员ID", Translate.ToChinese("ADMIN_USER.ADMIN_ID"));
         }
     }
 }

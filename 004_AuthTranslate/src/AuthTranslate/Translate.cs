@@ -111,7 +111,7 @@ namespace WELVIVO.Framework.AuthTranslate
                         {
                             rw = dtColumn.NewRow();
                             rw[0] = oDS.Tables[0].Columns[i].ColumnName;
-                            rw[1] = FieldToChinese.Instance().GetText(oDS.Tables[0].Columns[i].ColumnName);
+                            rw[1] = FieldToChinese.Instance().GetText(oDS.Tables[0].TableName + "." + oDS.Tables[0].Columns[i].ColumnName);
                             dtColumn.Rows.Add(rw);
                         }
                     }

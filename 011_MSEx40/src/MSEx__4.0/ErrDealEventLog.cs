@@ -22,7 +22,7 @@ namespace WELVIVO.Framework.MSException
         {
             try
             {
-                EventLog myEventLog = new EventLog();//初始化EventLog
+                EventLog myEventLog = new EventLog(ExMsg.Log, ".", ExMsg.Source);//初始化EventLog
                 myEventLog.WriteEntry(Fmt.Format(), EventLogEntryType.Error);//向事件日志写入错误事件
                 return 0;
             }
@@ -33,27 +33,31 @@ namespace WELVIVO.Framework.MSException
         }
         public void Clear()
         {
+            new EventLog(ExMsg.Log).Clear();
         }
 
         #region 删除事件日志
         public void Delete(string logName)
         {
+            EventLog.Delete(logName);
         }
 
         public void DeleteEventSource(string source)
         {
+            EventLog.DeleteEventSource(source);
         }
         #endregion
 
         #region 判断事件日志是否存在
         public Boolean Exists(string logName)
         {
-            return false;
+            return EventLog.Exists(logName);
         }
         #endregion
         #region 订正事件日志大小
         public void ModifyOverflowPolicy(OverflowAction action, int retentionDays)
         {
+            new EventLog(ExMsg.Log).ModifyOverflowPolicy(action, retentionDays);
         }
 
         #endregion
@@ -61,7 +65,7 @@ namespace WELVIVO.Framework.MSException
         #region 获取指示此资源是否存在的值
         public Boolean SourceExists(string source)
         {
-            return false;
+            return EventLog.SourceExists(source);
         }
         #endregion
     }

@@ -8,7 +8,7 @@ namespace WELVIVO.Framework.MSException
         public static int DealErr(Exception e, string msg)
         {
             ErrDeal err = null;
-            ExMsg.ErrMemo += ' ' + msg;
+            ExMsg.ErrMemo = msg;
             switch (ExMsg.ErrModel)
             {
                 case 0:

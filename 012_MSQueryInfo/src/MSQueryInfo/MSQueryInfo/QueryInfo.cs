@@ -59,6 +59,11 @@ namespace WELVIVO.Framework.Query
                     return "*";
                 }
 
+                if (_selectfields.StartsWith(","))
+                {
+                    _selectfields = _selectfields.Substring(1);
+                }
+
                 return _selectfields;
             }
             set{_selectfields = value;}

@@ -9,7 +9,7 @@ namespace WELVIVO.Framework.AuthTranslate
         private static FieldToChinese oFieldToChinese;
         private static FieldToChinese oFieldToChineseEx;
 
-        private static StringDictionary oFieldText = new StringDictionary();
+        private StringDictionary oFieldText = new StringDictionary();
 
         private FieldToChinese()
         {
