@@ -344,7 +344,12 @@ namespace zaltalor.HighChart
         /// </summary>
         public string ClickFunction
         {
-            get { return clickfunction; }
+            get
+            {
+                if (_autoPostBack && clickfunction == "")
+                    return "var p = event.point || this; " + Page.ClientScript.GetPostBackEventReference(this, "__point__").Replace("'__point__'", "p.id || p.category") + ";";
+                return clickfunction;
+            }
             set { clickfunction = value; }
         }
         /// <summary>

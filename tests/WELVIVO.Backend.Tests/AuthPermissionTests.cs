@@ -50,6 +50,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.Null(auth.SelectUserDataRulePermissionByCode(area, "org", other));
                 Assert.True(auth.IsPermissionByWRuleCode(area, resCode, "edit", user));
                 Assert.False(auth.IsPermissionByWRuleCode(area, resCode, "edit", other));
+                Assert.False(auth.IsPermissionByWRuleCode(area, resCode, "delete", user));
                 Assert.Equal(new[] { "edit" }, auth.ControlAll(area, resCode));
                 Assert.Equal(new[] { "edit" }, auth.ControlPermission(area, resCode, user));
                 Assert.Null(auth.ControlPermission(area, resCode, other));

@@ -89,7 +89,7 @@ namespace WELVIVO.Backend.Tests
         public void SingleColumnChartPostsBackTheSelectedPoint()
         {
             var page = new Page();
-            var chart = new SingleColumnChart { ID = "sales", DataValueField2 = "Sales" };
+            var chart = new SingleColumnChart { ID = "sales", DataValueField2 = "Sales", AutoPostBack = true };
             page.Controls.Add(chart);
             ChartSelectedEventArgs selected = null;
             chart.OnSelected += (s, e) => { Assert.Same(chart, s); selected = e; };
@@ -97,6 +97,7 @@ namespace WELVIVO.Backend.Tests
             string html = Render(chart, Source("table"));
             Assert.Contains(Months, html);
             Assert.Contains("data:[{color:'#0099CC','y':1.0,'id':'k1'},{color:'#69238B','y':2.0,'id':'k2'}", html);
+            Assert.Contains("click:function(event){varp=event.point||this;__doPostBack('" + chart.UniqueID + "',p.id||p.category);}", html);
 
             ((IPostBackEventHandler)page.FindControl(chart.UniqueID)).RaisePostBackEvent("k2");
             Assert.Equal("k2", selected.SelectedLabel);

@@ -324,6 +324,11 @@ namespace WELVIVO.Backend.Tests
             {
                 Assert.Null(TbBstCaseLogBLL.Load(failedAdd));
                 Assert.Equal("kept", TbBstCaseLogBLL.Load(kept).OpType);
+                // so does a bulk delete that fails
+                var bad = new DeleteBulkModel { TableNameMapping = "NoSuchEntity", ColumnNameMapping = "Id", IDArray = new List<string> { "x" } };
+                bool ok = true;
+                Tran.TransOP(ref ok, new List<object> { new TbBstCaseLog { OpType = "lost" }, bad }, new List<int> { 1, 4 });
+                Assert.False(ok);
             }
         }
     }

@@ -208,9 +208,19 @@ namespace WELVIVO.Framework.AuthDAL
                 {
                     roleUserArr[i] = roleUsers[i].RoleId;
                 }
+                ICriteria wrulesQuery = Db.Session.CreateCriteria(typeof(AppWidgetrule));
+                wrulesQuery.Add(Expression.Eq("ResId", ds[0].ResId));
+                wrulesQuery.Add(Expression.Eq("RuleCode", ruleCode));
+                IList<AppWidgetrule> wrules = wrulesQuery.List<AppWidgetrule>();
+                string[] ruleArr = new string[wrules.Count];
+                for (int i = 0; i < wrules.Count; i++)
+                {
+                    ruleArr[i] = wrules[i].RuleId;
+                }
                 ICriteria rolerulesQuery = Db.Session.CreateCriteria(typeof(AppRoleResWRule));
                 rolerulesQuery.Add(Expression.Eq("ResId", ds[0].ResId));
                 rolerulesQuery.Add(Expression.In("RoleId", roleUserArr));
+                rolerulesQuery.Add(Expression.In("RuleId", ruleArr));
                 IList<AppRoleResWRule> roleRules = rolerulesQuery.List<AppRoleResWRule>();
 
                 if (roleRules.Count > 0)

@@ -180,10 +180,6 @@
               }
               catch (Exception ex)
               {
-                  if (transaction != null)
-                  {
-                      transaction.Rollback();
-                  }
                   throw ex;
               }
 
