@@ -113,6 +113,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate(sfzh, null));
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate("", name));
                 Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate(jh, null));
+                Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate("", null));
             }
         }
 

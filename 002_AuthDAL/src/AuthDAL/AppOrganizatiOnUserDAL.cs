@@ -68,6 +68,8 @@ namespace WELVIVO.Framework.AuthDAL {
                 DataTable userTable = new DataTable();
                 QueryByPage pageView = new QueryByPage();
                 SqlConditionList SCLsearch = new SqlConditionList();
+                if (string.IsNullOrEmpty((string)userSFZH) && string.IsNullOrEmpty((string)userJH))
+                    return null;
                 if (!string.IsNullOrEmpty((string)userSFZH))
                     SCLsearch.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.OPER_EQUAL, "USER_SFZH", userSFZH), SqlLogicOper.LOG_OR);
                 if (!string.IsNullOrEmpty((string)userJH))
