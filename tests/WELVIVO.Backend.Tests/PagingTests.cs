@@ -110,6 +110,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(admin, AdminUserBLL.LoadAdmin(sfzh, null));
                 Assert.Equal(admin, AdminUserBLL.LoadAdmin(null, jh));
                 Assert.Equal("-9993", AdminUserBLL.LoadAdmin(jh, null));
+                Assert.Equal("-9993", AdminUserBLL.LoadAdmin("", null));
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate(sfzh, null));
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate("", name));
                 Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate(jh, null));

@@ -54,6 +54,8 @@ namespace WELVIVO.Framework.AuthDAL
                 condition.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.Equal, @"ADMIN_SFZH", sfzh), SqlLogicOper.And);
              if (!string.IsNullOrEmpty(jh))
                 condition.AddLogic(new SqlConditionList.SqlCondition(SqlCompareOper.Equal, @"ADMIN_JH", jh), SqlLogicOper.Or);
+             if (string.IsNullOrEmpty(sfzh) && string.IsNullOrEmpty(jh))
+                 return "-9993";
 
              dt = qry.GetRecordByPage("ADMIN_ID", condition.ToSql(), "", 1, 1, "ADMIN_USER", "ADMIN_ID", "").Tables[0];
              if (dt != null)
