@@ -51,7 +51,9 @@ namespace WELVIVO.Backend.Tests
                 Assert.True(auth.IsPermissionByWRuleCode(area, resCode, "edit", user));
                 Assert.False(auth.IsPermissionByWRuleCode(area, resCode, "edit", other));
                 Assert.False(auth.IsPermissionByWRuleCode(area, resCode, "delete", user));
+                Assert.False(auth.IsPermissionByWRuleCode(area, "no-such-resource", "edit", user));
                 Assert.Equal(new[] { "edit" }, auth.ControlAll(area, resCode));
+                Assert.Empty(auth.ControlAll(area, "no-such-resource"));
                 Assert.Equal(new[] { "edit" }, auth.ControlPermission(area, resCode, user));
                 Assert.Null(auth.ControlPermission(area, resCode, other));
             }
@@ -87,7 +89,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.True(Authorize.IsPermissionByResCode(code, admin));
                 Assert.False(Authorize.IsPermissionByResCode(code, Guid.NewGuid().ToString()));
                 Assert.Equal(new[] { "x" }, Authorize.SelectAdminRulePermissionByCode(rule, admin));
-                Assert.Null(Authorize.SelectAdminRulePermissionByCode(rule, Guid.NewGuid().ToString()));
+                Assert.Empty(Authorize.SelectAdminRulePermissionByCode(rule, Guid.NewGuid().ToString()));
                 AdminUserResoURceDataRUleBLL.Insert(new AdminUserResoURceDataRUle { AdminId = admin, RuleId = ruleId, RuleValue = "ALL" }, "u", false);
             }
             using (new Host())

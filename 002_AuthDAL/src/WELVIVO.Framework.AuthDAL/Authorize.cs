@@ -19,7 +19,7 @@ namespace WELVIVO.Framework.AuthDAL
         /// </summary>
         /// <param name="ruleid"></param>
         /// <param name="userid"></param>
-        /// <returns>权限值为null表示没有授权</returns> 
+        /// <returns>权限值为null表示全部权限，空数组表示没有授权</returns> 
         protected static string[] SelectAdminRulePermissinValue(string ruleid, string userid)
         {
 
@@ -48,12 +48,12 @@ namespace WELVIVO.Framework.AuthDAL
                     }
                     return rulevalueTemp;
                 }
-                return null;
+                return new string[0];
             }
             catch (Exception ex)
             {
                 MSEx.DealErr(ex);
-                return null;
+                return new string[0];
             }
             finally
             {
@@ -201,7 +201,7 @@ namespace WELVIVO.Framework.AuthDAL
             ICriteria roleUserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
             roleUserQuery.Add(Expression.Eq("AppuserId", userid));
             IList<AppRoleUseR> roleUsers = roleUserQuery.List<AppRoleUseR>();
-            if (!(roleUsers == null || roleUsers.Count <= 0))
+            if (!(roleUsers == null || roleUsers.Count <= 0 || ds == null || ds.Count <= 0))
             {
                 string[] roleUserArr = new string[roleUsers.Count];
                 for (int i = 0; i < roleUsers.Count; i++)
@@ -578,6 +578,8 @@ namespace WELVIVO.Framework.AuthDAL
             query.Add(Expression.Eq("ResCode", resCode));
             query.Add(Expression.Eq("AreaId", AreaID));
             IList<AppResouRce> resArr = query.List<AppResouRce>();
+            if (resArr == null || resArr.Count <= 0)
+                return new List<string>();
             return ResPermissionAll(resArr[0].ResId);
         }
         /// <summary>
