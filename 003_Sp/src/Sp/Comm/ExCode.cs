@@ -9,7 +9,7 @@ namespace WELVIVO.Framework.AuthSPConst
     public class ExCode
     {
         private static Dictionary<string, string> dicError = new Dictionary<string, string>();
-        private static ExCode oExCode;
+        private static ExCode oExCode = new ExCode();
         /// <summary>
         /// 根据错误代码获取错误提示信息
         /// </summary>
