@@ -16,6 +16,7 @@ namespace WELVIVO.Framework.AuthSPConst
 
 
             private static Authority authority;
+            private static readonly object syncRoot = new object();
 
             /// <summary>
             /// 获取接口、方法权限实例
@@ -23,11 +24,14 @@ namespace WELVIVO.Framework.AuthSPConst
             /// <returns></returns>
             public static Authority Instance()
             {
-                if (authority == null)
+                lock (syncRoot)
                 {
-                     authority = new Authority();
+                    if (authority == null)
+                    {
+                         authority = new Authority();
+                    }
+                    return authority;
                 }
-                return authority;
             }
             private static System.Collections.Specialized.StringDictionary  DictionaryMethod = new StringDictionary(); 
             private Authority()
