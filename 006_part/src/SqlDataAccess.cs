@@ -19,27 +19,27 @@ namespace WELVIVO.Framework.DatabaseHelper
             ParameterDirection direction, bool isNullable, byte precision, byte scale, string sourceColumn,
             DataRowVersion sourceVersion, object parameterValue)
         {
-            return new SqlParameter(parameterName, (SqlDbType)dbType, size, direction, isNullable, precision, scale, sourceColumn, sourceVersion, parameterValue);
+            return new SqlParameter(parameterName, SqlDbType.Variant, size, direction, isNullable, precision, scale, sourceColumn, sourceVersion, parameterValue) { DbType = dbType };
         }
 
 
         public IDataParameter DataParameter(string parameterName, DbType dbType, int size,
             string sourceColumn)
         {
-            return new SqlParameter(parameterName, (SqlDbType)dbType, size, sourceColumn);
+            return new SqlParameter(parameterName, SqlDbType.Variant, size, sourceColumn) { DbType = dbType };
         }
 
 
         public IDataParameter DataParameter(string parameterName, DbType dbType, int size)
         {
-            return new SqlParameter(parameterName, (SqlDbType)dbType, size);
+            return new SqlParameter(parameterName, SqlDbType.Variant, size) { DbType = dbType };
 
         }
 
 
         public IDataParameter DataParameter(string parameterName, DbType dbType)
         {
-            return new SqlParameter(parameterName, (SqlDbType)dbType);
+            return new SqlParameter(parameterName, SqlDbType.Variant) { DbType = dbType };
         }
 
 
@@ -74,12 +74,18 @@ namespace WELVIVO.Framework.DatabaseHelper
         {
             foreach (SqlParameter p in commandParameters)
             {
-                if ((p.Direction == ParameterDirection.InputOutput) && (p.Value == null))
+                if ((p.Direction == ParameterDirection.InputOutput || p.Direction == ParameterDirection.Input) && (p.Value == null))
                 {
                     p.Value = DBNull.Value;
                 }
                 command.Parameters.Add(p);
             }
+        }
+
+        // Convert interface-typed parameters to SqlParameters
+        private static SqlParameter[] ToSqlParameters(IDataParameter[] commandParameters)
+        {
+            return commandParameters == null ? null : Array.ConvertAll(commandParameters, p => (SqlParameter)p);
         }
 
         // Assign object to parameter
@@ -207,9 +213,9 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, (SqlParameter[])commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
                 int val = cmd.ExecuteNonQuery();
-                DealwithEnding(myTrans, commandType, cmd, (SqlParameter[])commandParameters);
+                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
 
                 cmd.Parameters.Clear();
                 return val;
@@ -264,11 +270,11 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = connection.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, connection, myTrans, commandType, commandText, (SqlParameter[])commandParameters);
+                PrepareCommand(cmd, connection, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 da.Fill(ds);
-                DealwithEnding(myTrans, commandType, cmd, (SqlParameter[])commandParameters);
+                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
 
                 cmd.Parameters.Clear();
                 return ds;
@@ -359,7 +365,7 @@ namespace WELVIVO.Framework.DatabaseHelper
             cn.Open();
             try
             {
-                return ExecuteReader(cn, InTransaction, commandType, commandText, (SqlParameter[])commandParameters, SqlConnectionOwnership.Internal);
+                return ExecuteReader(cn, InTransaction, commandType, commandText, ToSqlParameters(commandParameters), SqlConnectionOwnership.Internal);
             }
             catch
             {
@@ -422,9 +428,9 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, (SqlParameter[])commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
                 object retval = cmd.ExecuteScalar();
-                DealwithEnding(myTrans, commandType, cmd, (SqlParameter[])commandParameters);
+                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
 
                 cmd.Parameters.Clear();
                 return retval;
@@ -478,9 +484,9 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, (SqlParameter[])commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
                 System.Xml.XmlReader retval = cmd.ExecuteXmlReader();
-                DealwithEnding(myTrans, commandType, cmd, (SqlParameter[])commandParameters);
+                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
 
                 cmd.Parameters.Clear();
                 return retval;

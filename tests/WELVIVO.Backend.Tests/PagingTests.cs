@@ -80,6 +80,13 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(-1, da.ExecuteNonQuery(false, CommandType.Text, "delete from NO_SUCH_TABLE"));
             }
         }
+
+        [Fact]
+        public void SqlServerParametersTakeTheSqlTypeOfTheirDbType()
+        {
+            var da = new DataAccess("Server=none", "sqlserver");
+            Assert.Equal(SqlDbType.Int, ((System.Data.SqlClient.SqlParameter)da.DataParameter("n", DbType.Int32)).SqlDbType);
+        }
     }
 
     /// <summary>
