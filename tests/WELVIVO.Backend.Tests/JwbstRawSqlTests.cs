@@ -33,7 +33,15 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal("", TbBstUserBLL.UserLogin(phone, "pw1"));
             }
             using (new Host())
+            {
                 Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), TbBstUserBLL.Load(id).LastLoginDate);
+                Assert.True(TbBstUserBLL.Delete(id, "u", false).ISSucceed);
+            }
+            using (new Host()) // a deleted user logs in no more
+            {
+                Assert.Equal("", TbBstUserBLL.UserLogin(phone, "pw2"));
+                Assert.Equal("", TbBstUserBLL.ISExist(phone, "pw2"));
+            }
         }
 
         [Fact]

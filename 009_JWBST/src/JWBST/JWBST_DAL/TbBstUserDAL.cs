@@ -201,7 +201,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
         /// <returns></returns>
         public static string UserLogin(string phoneon, string password)
         {
-            string strSql = "select user_id from tb_bst_user where phone_no = :phoneon and pass_word = :password ";
+            string strSql = "select user_id from tb_bst_user where phone_no = :phoneon and pass_word = :password and coalesce(deltag, 0) <> 1 ";
             OracleParameter[] parameter = 
                 {
                     new OracleParameter(":phoneon",phoneon),
@@ -234,7 +234,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
         {
 
             string strSql = 
-                "select * from TB_BST_USER where phone_no = :phone and pass_word = :pass";
+                "select * from TB_BST_USER where phone_no = :phone and pass_word = :pass and coalesce(deltag, 0) <> 1";
             OracleParameter[] parameter =
                     {
                         new OracleParameter(":phone",phone),
