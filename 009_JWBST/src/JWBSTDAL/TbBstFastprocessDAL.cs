@@ -11,6 +11,7 @@ using WELVIVO.Framework.MSException;
 using WELVIVO.Framework.AuthUtility;
 using System.Data.OracleClient;
 using System.Data;
+using System.Runtime.CompilerServices;
 namespace WELVIVO.JWBST.JWBSTDAL
 {
     public class TbBstFastprocessDAL
@@ -299,6 +300,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
             }
 
         }
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static string GetLSH(string tablename)
         {
             string lsh = string.Empty;
