@@ -212,7 +212,10 @@ namespace WELVIVO.Backend.Tests
                 Assert.True(TbBstVersionBLL.Delete(version, "u", false).ISSucceed);
             }
             using (new Host())
+            {
                 Assert.Equal(new[] { "0", "1", "2", "4", "5" }.Select(i => keyword + i), TbBstPoliceBLL.FindPolice(keyword).Select(p => p.PoliceName));
+                Assert.Equal(new[] { "0", "1", "2", "4", "5" }.Select(i => keyword + i), TbBstPoliceBLL.SearchPolice(type, "118", "32").Select(p => p.PoliceName));
+            }
         }
     }
 }

@@ -196,7 +196,7 @@ namespace WELVIVO.JWBST.JWBSTDAL
                 StringBuilder sb = new StringBuilder();
                 //根据距离 取出 5条数据
                 sb.Append("select * from (");
-                sb.Append("select police_pkid,police_name,police_address,police_gps_x_bd,police_gps_y_bd,(abs(cast(:GPS_X as numeric) - police_gps_x_bd)) + (abs(cast(:GPS_Y as numeric) - police_gps_y_bd)) as gps from tb_bst_police where police_type = :police_type order by gps)");
+                sb.Append("select police_pkid,police_name,police_address,police_gps_x_bd,police_gps_y_bd,(abs(cast(:GPS_X as numeric) - police_gps_x_bd)) + (abs(cast(:GPS_Y as numeric) - police_gps_y_bd)) as gps from tb_bst_police where police_type = :police_type and police_del = '0' order by gps)");
                 sb.Append(" t fetch first 5 rows only");
                 System.Data.OracleClient.OracleParameter[] parameters = {
                       new System.Data.OracleClient.OracleParameter(":police_type",police_type),
