@@ -44,6 +44,7 @@ namespace WELVIVO.JWBST.NorvoTra
             public const string Id = "ID";
 			public const string IdPropertyName = "Id";
 			
+			public const string Title = "TITLE";
 			public const string TitlePropertyName = "Title";
 			public const string Content = "CONTENT";
 			public const string ContentPropertyName = "Content";
