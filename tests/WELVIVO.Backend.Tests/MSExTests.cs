@@ -62,6 +62,8 @@ namespace WELVIVO.Backend.Tests
             log.DeleteErrSingle(1, dayFile);
             Assert.Equal("two", Load(dayFile).SelectSingleNode("/root/Err")["ErrMessage"].InnerText);
             Assert.Single(Load(dayFile).SelectNodes("/root/Err").Cast<XmlNode>());
+            MSEx.DealErr(new InvalidOperationException("three"), ""); // never thrown, so it has no target site
+            Assert.Equal(new[] { "2", "3" }, Load(dayFile).SelectNodes("/root/Err/@ErrID").Cast<XmlNode>().Select(n => n.Value));
 
             log.DeleteErr(int.Parse(Day), dir);
             Assert.False(File.Exists(dayFile));

@@ -24,7 +24,7 @@ namespace WELVIVO.Framework.MSException
             string str = string.Empty;
             if (ExMsg.AssemblyName == string.Empty)
             {
-                str += "AssemblyName: " + e.TargetSite.ReflectedType.Assembly.FullName + ";";
+                str += "AssemblyName: " + (e.TargetSite != null ? e.TargetSite.ReflectedType.Assembly.FullName : string.Empty) + ";";
             }
             else
             {
@@ -33,7 +33,7 @@ namespace WELVIVO.Framework.MSException
             str += "ClassName: " + ExMsg.ClassName + ";";
             if (ExMsg.FunctionName == string.Empty)
             {
-                str += "FunctionName: " + e.TargetSite.Name + ";";
+                str += "FunctionName: " + (e.TargetSite != null ? e.TargetSite.Name : string.Empty) + ";";
             }
             else
             {
@@ -50,7 +50,7 @@ namespace WELVIVO.Framework.MSException
             }
             str += "ExMessage: " + e.Message + ";";
             str += "ExSource: " + e.Source + ";";
-            str += "ExTargetSiteName: " + e.TargetSite.Name + ";";
+            str += "ExTargetSiteName: " + (e.TargetSite != null ? e.TargetSite.Name : string.Empty) + ";";
             str += "ExStackTrace: " + e.StackTrace + ";";
             str += "ErrorMemo: " + ExMsg.ErrMemo + ";";
             return str;

@@ -2,13 +2,16 @@ using System;
 using System.Text;
 using System.IO;
 using System.Xml;
+using System.Threading;
 
 namespace WELVIVO.Framework.MSException
 {
     public class ErrDealLogFile : ErrDeal
     {
+        private static readonly object SyncRoot = new object();
         public override int DealError()//日志文件记录错误信息
         {
+            Monitor.Enter(SyncRoot);
             #region 保存到答题文件中
             string strListFilePath = string.Empty;       //日志文件列表pth统计 
             XmlDocument xmlList = new XmlDocument();//日志文件列表Dom节点
@@ -96,7 +99,7 @@ namespace WELVIVO.Framework.MSException
                 }
                 xmlList.Load(strListFilePath);
                 ModeList = CreateAppendElement(xmlList.DocumentElement, "Err", String.Empty);
-                IntCount = xmlList.DocumentElement.ChildNodes.Count;
+                IntCount = NextErrID(xmlList.DocumentElement);
                 ModeList.SetAttribute("ErrID", IntCount.ToString());
                 ModeList.SetAttribute("ErrTime", DateTime.Now.ToString());
                 #region
@@ -118,6 +121,7 @@ namespace WELVIVO.Framework.MSException
             }
             finally
             {
+                Monitor.Exit(SyncRoot);
                 xmlList = null;
                 ModeList = null;
                 ExDay = null;
@@ -128,6 +132,7 @@ namespace WELVIVO.Framework.MSException
         }
         public override int DealError(Exception e)//日志文件记录错误信息
         {
+            Monitor.Enter(SyncRoot);
 
             #region 保存到答题文件中
             string strListFilePath = string.Empty;       //日志文件列表pth统计 
@@ -220,7 +225,7 @@ namespace WELVIVO.Framework.MSException
                     try
                     {
                         ModeList = CreateAppendElement(xmlList.DocumentElement, "Err", String.Empty);
-                        IntCount = xmlList.DocumentElement.ChildNodes.Count;
+                        IntCount = NextErrID(xmlList.DocumentElement);
                         ModeList.SetAttribute("ErrID", IntCount.ToString());
                         ModeList.SetAttribute("ErrTime", DateTime.Now.ToString());
                         #region
@@ -242,7 +247,7 @@ namespace WELVIVO.Framework.MSException
                         }
                         if (ExMsg.FunctionName == string.Empty)
                         {
-                            CreateAppendElement(ModeList, "ErrMethod", e.TargetSite.Name);
+                            CreateAppendElement(ModeList, "ErrMethod", e.TargetSite != null ? e.TargetSite.Name : string.Empty);
                         }
                         else
                         {
@@ -255,6 +260,7 @@ namespace WELVIVO.Framework.MSException
                     }
                     catch
                     {
+                        throw;
                     }
                 }
                 return IntCount;
@@ -267,6 +273,7 @@ namespace WELVIVO.Framework.MSException
             }
             finally
             {
+                Monitor.Exit(SyncRoot);
                 xmlList = null;
                 ModeList = null;
                 ExDay = null;
@@ -363,6 +370,19 @@ namespace WELVIVO.Framework.MSException
             ModeList = null;
 
             #endregion
+        }
+        private int NextErrID(XmlNode root)
+        {
+            int maxID = 0, id;
+            foreach (XmlNode node in root.ChildNodes)
+            {
+                if (node.Attributes != null && node.Attributes["ErrID"] != null
+                    && int.TryParse(node.Attributes["ErrID"].Value, out id) && id > maxID)
+                {
+                    maxID = id;
+                }
+            }
+            return maxID + 1;
         }
         #region 创建XML文档工具
         /// <summary>
