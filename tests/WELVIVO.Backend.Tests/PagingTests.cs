@@ -42,6 +42,8 @@ namespace WELVIVO.Backend.Tests
                 info.AddShowFields("LOG_CONTENT");
                 DataTable all = page.GetRecordByPageForExcel(info).Tables[0];
                 Assert.Equal(new object[] { "a", "b", "c" }, all.Rows.Cast<DataRow>().Select(r => r["日志内容"]));
+                info.AddInfo("LOG_CONTENT", "a");
+                Assert.Equal(new object[] { "a" }, page.GetRecordByPageForExcel(info).Tables[0].Rows.Cast<DataRow>().Select(r => r["日志内容"]));
             }
         }
 

@@ -194,7 +194,7 @@ namespace WELVIVO.Framework.Query
 
         public void AddInfo(string param, string value) {
             if (param.Trim().Length > 0 && value.Trim().Length > 0) {
-                _where += " and " + param + "=" + value;
+                _where += " and " + param + "='" + value.Replace("'", "''") + "'";
             }
         }
 
