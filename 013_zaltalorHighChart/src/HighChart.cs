@@ -484,7 +484,7 @@ namespace zaltalor.HighChart
                     }
                 }
             }
-            xcategories = xcategories.Substring(1);
+            xcategories = xcategories == null ? string.Empty : xcategories.Substring(1);
         }
         /// <summary>
         /// 获取序列关键数据
@@ -545,7 +545,7 @@ namespace zaltalor.HighChart
             {
                 builder.Append("['" + HttpUtility.JavaScriptStringEncode(kv.Key) + "'," + kv.Value + "],");
             }
-            return builder.ToString().Substring(0, builder.Length - 1);
+            return builder.Length == 0 ? "" : builder.ToString().Substring(0, builder.Length - 1);
         }
 
         protected override void Render(HtmlTextWriter writer)

@@ -78,6 +78,14 @@ namespace WELVIVO.Backend.Tests
             Assert.Contains(TwoSeries, html);
         }
 
+        [Theory]
+        [InlineData(typeof(ColumnChart), "categories:[]")]
+        [InlineData(typeof(PieChart), "data:[]")]
+        public void AChartOfNoRowsRendersEmpty(Type type, string empty)
+        {
+            Assert.Contains(empty, Render((HighChart)Activator.CreateInstance(type), Table().Clone()));
+        }
+
         [Fact]
         public void PieChartRendersShares()
         {
