@@ -80,7 +80,7 @@ namespace zaltalor.HighChart
             builder.Append("            }                    ");
             builder.Append("        },                        ");
             builder.Append("        plotOptions: {                        ");
-            builder.Append("            area: {                    ");
+            builder.Append("            spline: {                    ");
             builder.Append("               cursor: 'pointer',");
             builder.Append("               point: {");
             builder.Append("                   events: {");
