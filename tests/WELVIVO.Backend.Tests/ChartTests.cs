@@ -64,6 +64,7 @@ namespace WELVIVO.Backend.Tests
             string html = Render((HighChart)Activator.CreateInstance(type), Source(source));
             Assert.Contains("width:350,height:300,", html); // 5 categories x GroupItemWidth 70
             Assert.Contains("defaultSeriesType:'" + seriesType + "'", html);
+            Assert.Contains("plotOptions:{" + seriesType + ":{", html); // the click function is set for this chart's series
             Assert.Contains(Months, html);
             Assert.Contains(TwoSeries, html);
         }

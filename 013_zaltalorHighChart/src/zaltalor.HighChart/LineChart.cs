@@ -94,7 +94,7 @@ namespace zaltalor.HighChart
             sb.Append("            }                    ");
             sb.Append("        },                        ");
             sb.Append("        plotOptions: {                        ");
-            sb.Append("            area: {                    ");
+            sb.Append("            line: {                    ");
             sb.Append("               cursor: 'pointer',");
             sb.Append("               point: {");
             sb.Append("                   events: {");
