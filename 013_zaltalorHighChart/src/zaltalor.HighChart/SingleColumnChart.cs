@@ -175,6 +175,8 @@ namespace zaltalor.HighChart
                         seriesList2[x].data.Add(new SingleItem(BgColor[c1], double.Parse(dt.Rows[y][key].ToString()), System.Convert.ToString(dt.Rows[y][0])));
                         x++;
                         c1--;
+                        if (c1 < 0)
+                            c1 = _bgColor.Length - 1;
                     }
                 }
             }
