@@ -12,7 +12,7 @@ namespace zaltalor.HighChart
             sb.Append("\n");
         }
 
-        public string ToString()
+        public override string ToString()
         {
             return sb.ToString();
         }
