@@ -89,7 +89,7 @@ namespace WELVIVO.Framework.DatabaseHelper
             {
                 foreach (DbParameter p in commandParameters)
                 {
-                    if ((p.Direction == ParameterDirection.InputOutput) && (p.Value == null))
+                    if ((p.Direction == ParameterDirection.InputOutput || p.Direction == ParameterDirection.Input) && (p.Value == null))
                     {
                         p.Value = DBNull.Value;
                     }
