@@ -27,13 +27,13 @@ namespace WELVIVO.Framework.MSException
                 char wrap = '\r';   //换行
                 //异常信息
                 str += "------error message------" + wrap;
-                str += "Assembly Name: " + e.TargetSite.ReflectedType.Assembly.FullName + wrap;
+                str += "Assembly Name: " + (e.TargetSite != null ? e.TargetSite.ReflectedType.Assembly.FullName : string.Empty) + wrap;
                 str += "Class Name: " + ExMsg.ClassName + wrap;
-                str += "Function Name: " + e.TargetSite.Name + wrap;
+                str += "Function Name: " + (e.TargetSite != null ? e.TargetSite.Name : string.Empty) + wrap;
                 str += "DateTime: " + System.DateTime.Now.ToString() + wrap;
                 str += "Error Message: " + e.Message + wrap;
                 str += "ExSource: " + e.Source + wrap;
-                str += "ExTargetSiteName: " + e.TargetSite.Name + wrap;
+                str += "ExTargetSiteName: " + (e.TargetSite != null ? e.TargetSite.Name : string.Empty) + wrap;
                 str += "ExStackTrace: " + e.StackTrace + wrap;
                 str += "ErrorMemo: " + ExMsg.ErrMemo + wrap;
                 str += "-------------------------" + wrap;
