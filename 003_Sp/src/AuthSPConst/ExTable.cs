@@ -6,7 +6,7 @@ namespace WELVIVO.Framework.AuthSPConst
     public class ExTable
     {
         private static System.Collections.Generic.Dictionary<string, string> dicError = new System.Collections.Generic.Dictionary<string, string>();
-        private static ExTable oExTable;
+        private static ExTable oExTable = new ExTable();
 
         private ExTable()
         {

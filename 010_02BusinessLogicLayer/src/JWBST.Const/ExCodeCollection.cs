@@ -13,9 +13,12 @@ namespace WELVIVO.JWBST.NorvoTra
         {
             string value = string.Empty;
 
-            if (oExCode == null)
+            lock (dicError)
             {
-                oExCode = new ExCode();
+                if (oExCode == null)
+                {
+                    oExCode = new ExCode();
+                }
             }
 
             try

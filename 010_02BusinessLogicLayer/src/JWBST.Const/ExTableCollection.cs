@@ -13,9 +13,12 @@ namespace WELVIVO.JWBST.NorvoTra
         {
             string value = string.Empty;
 
-            if (oExTable == null)
+            lock (dicError)
             {
-                oExTable = new ExTable();
+                if (oExTable == null)
+                {
+                    oExTable = new ExTable();
+                }
             }
 
             try

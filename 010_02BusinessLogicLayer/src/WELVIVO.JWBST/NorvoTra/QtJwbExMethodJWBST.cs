@@ -14,15 +14,19 @@ namespace WELVIVO.JWBST.NorvoTra
 		public class Authority
 		{
 			private static Authority authority = null;
+			private static readonly object syncRoot = new object();
 			private static StringDictionary DictionaryMethod = new StringDictionary();
 
 			public static Authority Instance()
 			{
-				if (authority == null)
+				lock (syncRoot)
 				{
-					authority = new Authority();
+					if (authority == null)
+					{
+						authority = new Authority();
+					}
+					return authority;
 				}
-				return authority;
 			}
 
 			#region 初始化方法定义

@@ -7,7 +7,7 @@ namespace WELVIVO.Framework.AuthTranslate
         private static System.Collections.Specialized.StringDictionary oFieldText = new System.Collections.Specialized.StringDictionary();
       
 
-        private static ChineseColumn chineseColumnDictionary;
+        private static ChineseColumn chineseColumnDictionary = new ChineseColumn();
 
         public   static ChineseColumn Instance()
         {
