@@ -81,6 +81,7 @@ namespace WELVIVO.Backend.Tests
 
         [Theory]
         [InlineData(typeof(ColumnChart), "categories:[]")]
+        [InlineData(typeof(SingleColumnChart), "categories:[]")]
         [InlineData(typeof(PieChart), "data:[]")]
         public void AChartOfNoRowsRendersEmpty(Type type, string empty)
         {

@@ -224,7 +224,7 @@ namespace zaltalor.HighChart
                     }
                 }
             }
-            xcategories = xcategories.Substring(1);
+            xcategories = xcategories == null ? string.Empty : xcategories.Substring(1);
         }
 
         protected string GetSingleSeries(List<SingleSeriesItem> serieslist)
