@@ -42,6 +42,8 @@ namespace WELVIVO.Backend.Tests
                 info.AddShowFields("LOG_CONTENT");
                 DataTable all = page.GetRecordByPageForExcel(info).Tables[0];
                 Assert.Equal(new object[] { "a", "b", "c" }, all.Rows.Cast<DataRow>().Select(r => r["日志内容"]));
+                info.AddInfo("LOG_CONTENT", "a");
+                Assert.Equal(new object[] { "a" }, page.GetRecordByPageForExcel(info).Tables[0].Rows.Cast<DataRow>().Select(r => r["日志内容"]));
             }
         }
 
@@ -80,6 +82,13 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(-1, da.ExecuteNonQuery(false, CommandType.Text, "delete from NO_SUCH_TABLE"));
             }
         }
+
+        [Fact]
+        public void SqlServerParametersTakeTheSqlTypeOfTheirDbType()
+        {
+            var da = new DataAccess("Server=none", "sqlserver");
+            Assert.Equal(SqlDbType.Int, ((System.Data.SqlClient.SqlParameter)da.DataParameter("n", DbType.Int32)).SqlDbType);
+        }
     }
 
     /// <summary>
@@ -110,9 +119,11 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(admin, AdminUserBLL.LoadAdmin(sfzh, null));
                 Assert.Equal(admin, AdminUserBLL.LoadAdmin(null, jh));
                 Assert.Equal("-9993", AdminUserBLL.LoadAdmin(jh, null));
+                Assert.Equal("-9993", AdminUserBLL.LoadAdmin("", null));
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate(sfzh, null));
                 Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate("", name));
                 Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate(jh, null));
+                Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate("", null));
             }
         }
 

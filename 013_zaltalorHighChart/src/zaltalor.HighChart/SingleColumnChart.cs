@@ -175,6 +175,8 @@ namespace zaltalor.HighChart
                         seriesList2[x].data.Add(new SingleItem(BgColor[c1], double.Parse(dt.Rows[y][key].ToString()), System.Convert.ToString(dt.Rows[y][0])));
                         x++;
                         c1--;
+                        if (c1 < 0)
+                            c1 = _bgColor.Length - 1;
                     }
                 }
             }
@@ -222,7 +224,7 @@ namespace zaltalor.HighChart
                     }
                 }
             }
-            xcategories = xcategories.Substring(1);
+            xcategories = xcategories == null ? string.Empty : xcategories.Substring(1);
         }
 
         protected string GetSingleSeries(List<SingleSeriesItem> serieslist)
