@@ -55,11 +55,11 @@ namespace WELVIVO.Backend.Example
             string area = null, resCode = "JWBST_CAR";
             Request("A10 grant a role a resource, check the permission", () =>
             {
-                area = AppAreABLL.Insert(new AppAreA { AreaCode = "320100", Enabled = "1" }, user, false).FiledKey;
-                string res = AppResouRceBLL.Insert(new AppResouRce { ResCode = resCode, AreaId = area, Enabled = "1" }, user, false).FiledKey;
+                area = AppAreaBLL.Insert(new AppArea { AreaCode = "320100", Enabled = "1" }, user, false).FiledKey;
+                string res = AppResourceBLL.Insert(new AppResource { ResCode = resCode, AreaId = area, Enabled = "1" }, user, false).FiledKey;
                 string role = AppRoleBLL.Insert(new AppRole { AreaId = area, Enabled = "1" }, user, false).FiledKey;
-                AppRoleUseRBLL.Insert(new AppRoleUseR { AppuserId = user, RoleId = role }, user, false);
-                AppRoleResouRceBLL.Insert(new AppRoleResouRce { RoleId = role, ResId = res }, user, false);
+                AppRoleUserBLL.Insert(new AppRoleUser { AppuserId = user, RoleId = role }, user, false);
+                AppRoleResourceBLL.Insert(new AppRoleResource { RoleId = role, ResId = res }, user, false);
             });
             Request("A10 check", () =>
             {

@@ -69,27 +69,27 @@ namespace WELVIVO.Backend.Tests
         [Fact]
         public void EnterpriseOrganisationsUsersAndStations()
         {
-            Job(typeof(EntOrganizatiOnBLL), typeof(EntUserBLL), typeof(EntStationBLL), typeof(EntUserStationBLL));
+            Job(typeof(EntOrganizationBLL), typeof(EntUserBLL), typeof(EntStationBLL), typeof(EntUserStationBLL));
         }
 
         [Fact]
         public void AppOrganisationsAndAreas()
         {
-            Job(typeof(AppOrganizatiOnBLL), typeof(AppAreABLL));
+            Job(typeof(AppOrganizationBLL), typeof(AppAreaBLL));
         }
 
         [Fact]
         public void RolesAndGrants()
         {
-            Job(typeof(AppRoleBLL), typeof(AppRoleUseRBLL), typeof(AppRoleResouRceBLL), typeof(AppRoleResWRuleBLL),
-                typeof(AppRoleResDRuleBLL), typeof(AppLocaLroLeBLL), typeof(AppLocaLroLeRoLeBLL), typeof(AppLocaLroLeUserBLL));
+            Job(typeof(AppRoleBLL), typeof(AppRoleUserBLL), typeof(AppRoleResourceBLL), typeof(AppRoleResWRuleBLL),
+                typeof(AppRoleResDRuleBLL), typeof(AppLocalroleBLL), typeof(AppLocalroleRoleBLL), typeof(AppLocalroleUserBLL));
         }
 
         [Fact]
         public void ResourcesAndMenus()
         {
-            Job(typeof(AppResouRceBLL), typeof(AppImageBLL), typeof(AppDesktopIconBLL), typeof(AppKjfsBLL),
-                typeof(AppWidgetruleBLL), typeof(AppDataruleBLL), typeof(AppExtEndDEfinitionBLL));
+            Job(typeof(AppResourceBLL), typeof(AppImageBLL), typeof(AppDesktopIconBLL), typeof(AppKjfsBLL),
+                typeof(AppWidgetruleBLL), typeof(AppDataruleBLL), typeof(AppExtendDefinitionBLL));
         }
 
         [Fact]
@@ -124,8 +124,8 @@ namespace WELVIVO.Backend.Tests
         [Fact]
         public void AdminSideGrants()
         {
-            Job(typeof(AdminResouRceBLL), typeof(AdminUserResoURceBLL), typeof(AdminUserResoURceDataRUleBLL),
-                typeof(AdminUserResoURceWidgetRUleBLL), typeof(AdminDataruleBLL), typeof(AdminWidgetruleBLL));
+            Job(typeof(AdminResourceBLL), typeof(AdminUserResourceBLL), typeof(AdminUserResourceDataruleBLL),
+                typeof(AdminUserResourceWidgetruleBLL), typeof(AdminDataruleBLL), typeof(AdminWidgetruleBLL));
         }
 
         [Fact]

@@ -20,11 +20,11 @@ namespace WELVIVO.Backend.Tests
         {
             using (new Host())
             {
-                area = AppAreABLL.Insert(new AppAreA { AreaCode = areaCode, Enabled = "1" }, "u", false).FiledKey;
-                res = AppResouRceBLL.Insert(new AppResouRce { ResCode = resCode, AreaId = area, Enabled = "1" }, "u", false).FiledKey;
+                area = AppAreaBLL.Insert(new AppArea { AreaCode = areaCode, Enabled = "1" }, "u", false).FiledKey;
+                res = AppResourceBLL.Insert(new AppResource { ResCode = resCode, AreaId = area, Enabled = "1" }, "u", false).FiledKey;
                 string role = AppRoleBLL.Insert(new AppRole { AreaId = area, Enabled = "1" }, "u", false).FiledKey;
-                AppRoleUseRBLL.Insert(new AppRoleUseR { AppuserId = user, RoleId = role }, "u", false);
-                AppRoleResouRceBLL.Insert(new AppRoleResouRce { RoleId = role, ResId = res }, "u", false);
+                AppRoleUserBLL.Insert(new AppRoleUser { AppuserId = user, RoleId = role }, "u", false);
+                AppRoleResourceBLL.Insert(new AppRoleResource { RoleId = role, ResId = res }, "u", false);
                 string widget = AppWidgetruleBLL.Insert(new AppWidgetrule { ResId = res, RuleCode = "edit" }, "u", false).FiledKey;
                 AppRoleResWRuleBLL.Insert(new AppRoleResWRule { RoleId = role, ResId = res, RuleId = widget }, "u", false);
                 string data = AppDataruleBLL.Insert(new AppDatarule { AreaId = area, RuleCode = "org" }, "u", false).FiledKey;
@@ -79,10 +79,10 @@ namespace WELVIVO.Backend.Tests
             string admin = Guid.NewGuid().ToString(), code = Guid.NewGuid().ToString(), rule = Guid.NewGuid().ToString(), ruleId;
             using (new Host())
             {
-                string adminRes = AdminResouRceBLL.Insert(new AdminResouRce { ResCode = code }, "u", false).FiledKey;
-                AdminUserResoURceBLL.Insert(new AdminUserResoURce { AdminId = admin, ResId = adminRes }, "u", false);
+                string adminRes = AdminResourceBLL.Insert(new AdminResource { ResCode = code }, "u", false).FiledKey;
+                AdminUserResourceBLL.Insert(new AdminUserResource { AdminId = admin, ResId = adminRes }, "u", false);
                 ruleId = AdminDataruleBLL.Insert(new AdminDatarule { RuleCode = rule, Enabled = "1" }, "u", false).FiledKey;
-                AdminUserResoURceDataRUleBLL.Insert(new AdminUserResoURceDataRUle { AdminId = admin, RuleId = ruleId, RuleValue = "x" }, "u", false);
+                AdminUserResourceDataruleBLL.Insert(new AdminUserResourceDatarule { AdminId = admin, RuleId = ruleId, RuleValue = "x" }, "u", false);
             }
             using (new Host())
             {
@@ -90,7 +90,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.False(Authorize.IsPermissionByResCode(code, Guid.NewGuid().ToString()));
                 Assert.Equal(new[] { "x" }, Authorize.SelectAdminRulePermissionByCode(rule, admin));
                 Assert.Empty(Authorize.SelectAdminRulePermissionByCode(rule, Guid.NewGuid().ToString()));
-                AdminUserResoURceDataRUleBLL.Insert(new AdminUserResoURceDataRUle { AdminId = admin, RuleId = ruleId, RuleValue = "ALL" }, "u", false);
+                AdminUserResourceDataruleBLL.Insert(new AdminUserResourceDatarule { AdminId = admin, RuleId = ruleId, RuleValue = "ALL" }, "u", false);
             }
             using (new Host())
                 Assert.Null(Authorize.SelectAdminRulePermissionByCode(rule, admin));

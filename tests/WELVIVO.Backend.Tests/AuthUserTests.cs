@@ -56,27 +56,27 @@ namespace WELVIVO.Backend.Tests
         [Fact]
         public void AppUsersAreManagedLogInAndChangeTheirPassword()
         {
-            AuthCrudTests.Job(typeof(AppOrganizatiOnUserBLL));
+            AuthCrudTests.Job(typeof(AppOrganizationUserBLL));
             string name = Guid.NewGuid().ToString(), id;
             using (new Host())
-                id = AppOrganizatiOnUserBLL.Insert(new AppOrganizatiOnUser { UserLoginname = name, UserPassword = "old", Enabled = "1" }, "u", false).FiledKey;
+                id = AppOrganizationUserBLL.Insert(new AppOrganizationUser { UserLoginname = name, UserPassword = "old", Enabled = "1" }, "u", false).FiledKey;
             using (new Host())
             {
-                Assert.Equal(id, AppOrganizatiOnUserBLL.Login(name, "old"));
-                Assert.Null(AppOrganizatiOnUserBLL.Login(name, "wrong"));
-                Assert.Equal(-9992, AppOrganizatiOnUserBLL.PWDEdit(id, "wrong", "new", false).ErrorCode);
-                Assert.Equal(0, AppOrganizatiOnUserBLL.PWDEdit(id, "old", "new", true).ErrorCode);
+                Assert.Equal(id, AppOrganizationUserBLL.Login(name, "old"));
+                Assert.Null(AppOrganizationUserBLL.Login(name, "wrong"));
+                Assert.Equal(-9992, AppOrganizationUserBLL.PWDEdit(id, "wrong", "new", false).ErrorCode);
+                Assert.Equal(0, AppOrganizationUserBLL.PWDEdit(id, "old", "new", true).ErrorCode);
             }
             using (new Host())
             {
-                Assert.Equal("new", AppOrganizatiOnUserBLL.Load(id).UserPassword);
-                Assert.Equal(0, AppOrganizatiOnUserBLL.PWDInit(id, "init", false).ErrorCode);
-                Assert.Equal(-9988, AppOrganizatiOnUserBLL.PWDInit(Guid.NewGuid().ToString(), "init", false).ErrorCode);
+                Assert.Equal("new", AppOrganizationUserBLL.Load(id).UserPassword);
+                Assert.Equal(0, AppOrganizationUserBLL.PWDInit(id, "init", false).ErrorCode);
+                Assert.Equal(-9988, AppOrganizationUserBLL.PWDInit(Guid.NewGuid().ToString(), "init", false).ErrorCode);
             }
             using (new Host())
             {
-                Assert.Equal(id, AppOrganizatiOnUserBLL.Login(name, "init"));
-                Assert.Null(AppOrganizatiOnUserBLL.Login(name, "new"));
+                Assert.Equal(id, AppOrganizationUserBLL.Login(name, "init"));
+                Assert.Null(AppOrganizationUserBLL.Login(name, "new"));
             }
         }
 
@@ -85,11 +85,11 @@ namespace WELVIVO.Backend.Tests
         {
             string id;
             using (new Host())
-                id = AppAreABLL.Insert(new AppAreA { AreaCode = "320100", Enabled = "1" }, "u", false).FiledKey;
+                id = AppAreaBLL.Insert(new AppArea { AreaCode = "320100", Enabled = "1" }, "u", false).FiledKey;
             using (new Host())
             {
-                Assert.Equal("320100", AppAreABLL.Load(AppOrganizatiOnUserBLL.GetAreaID()).AreaCode);
-                AppAreABLL.Delete(id, "u", false);
+                Assert.Equal("320100", AppAreaBLL.Load(AppOrganizationUserBLL.GetAreaID()).AreaCode);
+                AppAreaBLL.Delete(id, "u", false);
             }
         }
     }

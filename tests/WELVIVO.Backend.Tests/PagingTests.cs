@@ -111,7 +111,7 @@ namespace WELVIVO.Backend.Tests
             {
                 admin = AdminUserBLL.Insert(new AdminUser { AdminName = "a" }, "u", false).FiledKey;
                 Sql("update ADMIN_USER set ADMIN_SFZH = :v0, ADMIN_JH = :v1 where ADMIN_ID = :v2", sfzh, jh, admin);
-                user = AppOrganizatiOnUserBLL.Insert(new AppOrganizatiOnUser { UserLoginname = name, Enabled = "1" }, "u", false).FiledKey;
+                user = AppOrganizationUserBLL.Insert(new AppOrganizationUser { UserLoginname = name, Enabled = "1" }, "u", false).FiledKey;
                 Sql("update APP_ORGANIZATION_USER set USER_SFZH = :v0 where APPUSER_ID = :v1", sfzh, user);
             }
             using (new Host())
@@ -120,10 +120,10 @@ namespace WELVIVO.Backend.Tests
                 Assert.Equal(admin, AdminUserBLL.LoadAdmin(null, jh));
                 Assert.Equal("-9993", AdminUserBLL.LoadAdmin(jh, null));
                 Assert.Equal("-9993", AdminUserBLL.LoadAdmin("", null));
-                Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate(sfzh, null));
-                Assert.Equal(user, AppOrganizatiOnUserBLL.LoginByCertificate("", name));
-                Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate(jh, null));
-                Assert.Null(AppOrganizatiOnUserBLL.LoginByCertificate("", null));
+                Assert.Equal(user, AppOrganizationUserBLL.LoginByCertificate(sfzh, null));
+                Assert.Equal(user, AppOrganizationUserBLL.LoginByCertificate("", name));
+                Assert.Null(AppOrganizationUserBLL.LoginByCertificate(jh, null));
+                Assert.Null(AppOrganizationUserBLL.LoginByCertificate("", null));
             }
         }
 
@@ -133,16 +133,16 @@ namespace WELVIVO.Backend.Tests
             string user = Guid.NewGuid().ToString(), area = Guid.NewGuid().ToString(), res, off;
             using (new Host())
             {
-                res = AppResouRceBLL.Insert(new AppResouRce { AreaId = area, Enabled = "1", ResOrder = "1" }, "u", false).FiledKey;
-                off = AppResouRceBLL.Insert(new AppResouRce { AreaId = area, Enabled = "0" }, "u", false).FiledKey;
+                res = AppResourceBLL.Insert(new AppResource { AreaId = area, Enabled = "1", ResOrder = "1" }, "u", false).FiledKey;
+                off = AppResourceBLL.Insert(new AppResource { AreaId = area, Enabled = "0" }, "u", false).FiledKey;
                 string role = AppRoleBLL.Insert(new AppRole { AreaId = area, Enabled = "1" }, "u", false).FiledKey;
-                AppRoleUseRBLL.Insert(new AppRoleUseR { AppuserId = user, RoleId = role }, "u", false);
-                AppRoleResouRceBLL.Insert(new AppRoleResouRce { RoleId = role, ResId = res }, "u", false);
+                AppRoleUserBLL.Insert(new AppRoleUser { AppuserId = user, RoleId = role }, "u", false);
+                AppRoleResourceBLL.Insert(new AppRoleResource { RoleId = role, ResId = res }, "u", false);
                 AppResourceImageBLL.Insert(new AppResourceImage { ResId = res, ImageId = "i", Lb = "menu" }, "u", false);
             }
             using (new Host())
             {
-                var all = AppResouRceBLL.SelectAllForDataTable().Rows.Cast<DataRow>().Select(r => r["RES_ID"]).ToList();
+                var all = AppResourceBLL.SelectAllForDataTable().Rows.Cast<DataRow>().Select(r => r["RES_ID"]).ToList();
                 Assert.Contains(res, all);
                 Assert.DoesNotContain(off, all);
                 Assert.Equal(res, Authorize.SelectUserResImagePermission(area, "menu", user).Rows.Cast<DataRow>().Single()["RES_ID"]);

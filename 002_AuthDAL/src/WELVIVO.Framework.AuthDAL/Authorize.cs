@@ -25,10 +25,10 @@ namespace WELVIVO.Framework.AuthDAL
 
             try
             {
-                ICriteria query = Db.Session.CreateCriteria(typeof(AdminUserResoURceDataRUle));
+                ICriteria query = Db.Session.CreateCriteria(typeof(AdminUserResourceDatarule));
                 query.Add(Expression.Eq("AdminId", userid));
                 query.Add(Expression.Eq("RuleId", ruleid));
-                IList<AdminUserResoURceDataRUle> roleRules = query.List<AdminUserResoURceDataRUle>();
+                IList<AdminUserResourceDatarule> roleRules = query.List<AdminUserResourceDatarule>();
                 if (roleRules != null && roleRules.Count > 0)
                 {
 
@@ -131,10 +131,10 @@ namespace WELVIVO.Framework.AuthDAL
         {
             try
             {
-                ICriteria query = Db.Session.CreateCriteria(typeof(AdminUserResoURce));
+                ICriteria query = Db.Session.CreateCriteria(typeof(AdminUserResource));
                 query.Add(Expression.Eq("AdminId", userid));
                 query.Add(Expression.Eq("ResId", resID));
-                IList<AdminUserResoURce> adminRes = query.List<AdminUserResoURce>();
+                IList<AdminUserResource> adminRes = query.List<AdminUserResource>();
                 if (!(adminRes == null || adminRes.Count <= 0))
                 {
                     return true;
@@ -162,9 +162,9 @@ namespace WELVIVO.Framework.AuthDAL
 
             try
             {
-                ICriteria query = Db.Session.CreateCriteria(typeof(AdminResouRce));
+                ICriteria query = Db.Session.CreateCriteria(typeof(AdminResource));
                 query.Add(Expression.Eq("ResCode", resCode));
-                IList<AdminResouRce> adminRess = query.List<AdminResouRce>();
+                IList<AdminResource> adminRess = query.List<AdminResource>();
                 if (!(adminRess == null || adminRess.Count <= 0))
                 {
                     return IsPermissionByResID(adminRess[0].ResId, userid);
@@ -193,14 +193,14 @@ namespace WELVIVO.Framework.AuthDAL
         {
             //判断用户下的角色区域Id下的资源code是否含有角色及权限code
 
-            ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+            ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
             query.Add(Expression.Eq("ResCode", resCode));
             query.Add(Expression.Eq("AreaId", areaID));
-            IList<AppResouRce> ds = query.List<AppResouRce>();
+            IList<AppResource> ds = query.List<AppResource>();
 
-            ICriteria roleUserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+            ICriteria roleUserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
             roleUserQuery.Add(Expression.Eq("AppuserId", userid));
-            IList<AppRoleUseR> roleUsers = roleUserQuery.List<AppRoleUseR>();
+            IList<AppRoleUser> roleUsers = roleUserQuery.List<AppRoleUser>();
             if (!(roleUsers == null || roleUsers.Count <= 0 || ds == null || ds.Count <= 0))
             {
                 string[] roleUserArr = new string[roleUsers.Count];
@@ -250,9 +250,9 @@ namespace WELVIVO.Framework.AuthDAL
                 query.Add(Expression.Eq("RuleCode", ruleCode));
                 IList<AppDatarule> appRules = query.List<AppDatarule>();
 
-                ICriteria roleUserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+                ICriteria roleUserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
                 roleUserQuery.Add(Expression.Eq("AppuserId", userid));
-                IList<AppRoleUseR> roleUsers = roleUserQuery.List<AppRoleUseR>();
+                IList<AppRoleUser> roleUsers = roleUserQuery.List<AppRoleUser>();
                 if (roleUsers != null && roleUsers.Count > 0)
                 {
                     string[] roleid =new string[roleUsers.Count];
@@ -323,10 +323,10 @@ namespace WELVIVO.Framework.AuthDAL
         {
             try
             {
-                ICriteria query = Db.Session.CreateCriteria(typeof(AppRoleResouRce));
+                ICriteria query = Db.Session.CreateCriteria(typeof(AppRoleResource));
                 query.Add(Expression.In("RoleId", roleid));
                 query.Add(Expression.Eq("ResId", resID));
-                IList<AppRoleResouRce> adminRes = query.List<AppRoleResouRce>();
+                IList<AppRoleResource> adminRes = query.List<AppRoleResource>();
                 if (!(adminRes == null || adminRes.Count <= 0))
                 {
                     return true;
@@ -354,9 +354,9 @@ namespace WELVIVO.Framework.AuthDAL
             
             try
             {
-                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
                 roleuserQuery.Add(Expression.Eq("AppuserId", userid));
-                IList<AppRoleUseR> roleUsers = roleuserQuery.List<AppRoleUseR>();
+                IList<AppRoleUser> roleUsers = roleuserQuery.List<AppRoleUser>();
                 if (!(roleUsers == null || roleUsers.Count <= 0))
                 {
                     string[] roleids = new string[roleUsers.Count];
@@ -364,10 +364,10 @@ namespace WELVIVO.Framework.AuthDAL
                     {
                         roleids[i] = roleUsers[i].RoleId;
                     }
-                    ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+                    ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
                     query.Add(Expression.Eq("ResCode", resCode));
                     query.Add(Expression.Eq("AreaId", AreaID));
-                    IList<AppResouRce> appRes = query.List<AppResouRce>();
+                    IList<AppResource> appRes = query.List<AppResource>();
                     return IsPermissionByResIDForUser(appRes[0].ResId, roleids);
                 }
                 return false;
@@ -394,9 +394,9 @@ namespace WELVIVO.Framework.AuthDAL
             try
             {
                 string AreaID=string.Empty;
-                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
                 roleuserQuery.Add(Expression.Eq("AppuserId", userid));
-                IList<AppRoleUseR> roleUsers = roleuserQuery.List<AppRoleUseR>();
+                IList<AppRoleUser> roleUsers = roleuserQuery.List<AppRoleUser>();
                 if (!(roleUsers == null || roleUsers.Count <= 0))
                 {
                     string[] roleids = new string[roleUsers.Count];
@@ -405,17 +405,17 @@ namespace WELVIVO.Framework.AuthDAL
                         roleids[i] = roleUsers[i].RoleId;
                     }
 
-                    ICriteria areaQuery = Db.Session.CreateCriteria(typeof(AppAreA));
+                    ICriteria areaQuery = Db.Session.CreateCriteria(typeof(AppArea));
                     areaQuery.Add(Expression.Eq("AreaCode", AreaCode));
 
                    
-                    IList<AppAreA> areas = areaQuery.List<AppAreA>();
-                    ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+                    IList<AppArea> areas = areaQuery.List<AppArea>();
+                    ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
                    
                     query.Add(Expression.Eq("ResCode", resCode));
                   
                     query.Add(Expression.Eq("AreaId", areas[0].AreaId));
-                    IList<AppResouRce> appRes = query.List<AppResouRce>();
+                    IList<AppResource> appRes = query.List<AppResource>();
                     return IsPermissionByResIDForUser(appRes[0].ResId, roleids);
                 }
                 return false;
@@ -435,14 +435,14 @@ namespace WELVIVO.Framework.AuthDAL
         /// <param name="areaID">应用区域ID</param>
         ///<param name="userid">应用角色用户ID</param>
         /// <returns></returns> 
-        public static IList<AppResouRce> SelectUserResPermission(string areaID,string userid)
+        public static IList<AppResource> SelectUserResPermission(string areaID,string userid)
         {
             try
             {
-                IList<AppResouRce> appRes;
-                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+                IList<AppResource> appRes;
+                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
                 roleuserQuery.Add(Expression.Eq("AppuserId", userid));
-                IList<AppRoleUseR> roleUsers = roleuserQuery.List<AppRoleUseR>();
+                IList<AppRoleUser> roleUsers = roleuserQuery.List<AppRoleUser>();
                 if (!(roleUsers == null || roleUsers.Count <= 0))
                 {
                     string[] roleids = new string[roleUsers.Count];
@@ -450,10 +450,10 @@ namespace WELVIVO.Framework.AuthDAL
                     {
                         roleids[i] = roleUsers[i].RoleId;
                     }
-                    ICriteria roleresQuery = Db.Session.CreateCriteria(typeof(AppRoleResouRce));
+                    ICriteria roleresQuery = Db.Session.CreateCriteria(typeof(AppRoleResource));
                     roleresQuery.Add(Expression.In("RoleId", roleids));
 
-                    IList<AppRoleResouRce> appRoles = roleresQuery.List<AppRoleResouRce>();
+                    IList<AppRoleResource> appRoles = roleresQuery.List<AppRoleResource>();
                     if (!(appRoles == null || appRoles.Count <= 0))
                     {
                         string[] appRoleResids = new string[appRoles.Count];
@@ -461,10 +461,10 @@ namespace WELVIVO.Framework.AuthDAL
                         {
                             appRoleResids[j] = appRoles[j].ResId;
                         }
-                        ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+                        ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
                         query.Add(Expression.In("ResId", appRoleResids));
                         query.Add(Expression.Eq("AreaId", areaID));
-                        appRes = query.List<AppResouRce>();
+                        appRes = query.List<AppResource>();
                         return appRes;
                     }
                 }
@@ -574,10 +574,10 @@ namespace WELVIVO.Framework.AuthDAL
         /// <returns></returns> 
         public static List<string> ResPermissionAll(string AreaID,string resCode)
         {
-            ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+            ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
             query.Add(Expression.Eq("ResCode", resCode));
             query.Add(Expression.Eq("AreaId", AreaID));
-            IList<AppResouRce> resArr = query.List<AppResouRce>();
+            IList<AppResource> resArr = query.List<AppResource>();
             if (resArr == null || resArr.Count <= 0)
                 return new List<string>();
             return ResPermissionAll(resArr[0].ResId);
@@ -635,14 +635,14 @@ namespace WELVIVO.Framework.AuthDAL
         {
             try
             {
-                ICriteria query = Db.Session.CreateCriteria(typeof(AppResouRce));
+                ICriteria query = Db.Session.CreateCriteria(typeof(AppResource));
                 query.Add(Expression.Eq("ResCode", resCode));
                 query.Add(Expression.Eq("AreaId", AreaID));
-                IList<AppResouRce> resArr = query.List<AppResouRce>();
+                IList<AppResource> resArr = query.List<AppResource>();
 
-                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUseR));
+                ICriteria roleuserQuery = Db.Session.CreateCriteria(typeof(AppRoleUser));
                 roleuserQuery.Add(Expression.Eq("AppuserId", userid));
-                IList<AppRoleUseR> roleUsers = roleuserQuery.List<AppRoleUseR>();
+                IList<AppRoleUser> roleUsers = roleuserQuery.List<AppRoleUser>();
                 if (!(roleUsers == null || roleUsers.Count <= 0))
                 {
                     string[] roleArr = new string[roleUsers.Count];

@@ -29,7 +29,7 @@ namespace WELVIVO.Framework.IAuthority
         /// 获得某一种类型可访问的资源,如资源列表
         /// </summary>
         /// <returns></returns>
-        public IList<WELVIVO.Framework.AuthEntity.AppResouRce> SelectUserResPermission(string areaID, string userid)
+        public IList<WELVIVO.Framework.AuthEntity.AppResource> SelectUserResPermission(string areaID, string userid)
         {
             return Authorize.SelectUserResPermission(areaID, userid);
         }

@@ -28,7 +28,7 @@ namespace WELVIVO.Framework.IAuthority
 
         DataTable SelectUserResImagePermission(string areaID, string lB, string userid);
         DataTable SelectUserResImagePermission(string lB, string userid);
-        IList<AppResouRce> SelectUserResPermission(string areaID, string userid );
+        IList<AppResource> SelectUserResPermission(string areaID, string userid );
         
         /// <summary>
         /// 数据范围权限验证

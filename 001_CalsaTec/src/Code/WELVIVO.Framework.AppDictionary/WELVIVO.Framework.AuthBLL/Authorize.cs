@@ -22,7 +22,7 @@ namespace WELVIVO.Framework.AuthBLL
             return AuthDAL.Authorize.IsPermissionByResCode(resCode, userid);
         }
 
-        public static IList<AppResouRce> SelectUserResPermission(string areaID, string userid)
+        public static IList<AppResource> SelectUserResPermission(string areaID, string userid)
         {
             return AuthDAL.Authorize.SelectUserResPermission(areaID, userid);
         }

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using WELVIVO.Framework.AuthUtility;
+using System.Data.SqlClient;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.Framework.MSException;
+namespace WELVIVO.Framework.AuthDAL {
+    public class AppAreaDAL {
+        // <summary>
+        // 删除实体对象
+        // <summary>
+        // <param name="areaid">要删除对象的主键值</param>
+        // <param name="userid">操作用户的ID</param>
+        // <param name="isLog">是否需要保存日志</param>
+        // <returns>ResultModel对象</returns>
+        public static ResultModel Delete(object areaid, object userid, bool isLog) {
+            ResultModel results = new ResultModel();
+            try {
+                var AppArea = Load(areaid);
+                if (isLog) {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = System.Guid.NewGuid().ToString();
+                    log.LogContent = "删除";
+                    log.LogObject = "APP_AREA";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransDelete<AppArea, AppLog>(AppArea, log);
+                } else {
+                    Db.TransDelete<AppArea>(AppArea);
+                }
+                results.ErrorCode = 0;
+                results.FiledKey = Convert.ToString(areaid);
+                results.ISSucceed = true;
+
+                return results;
+            } catch (Exception ex) {
+                results.ErrorCode = -9994;
+                results.FiledKey = Convert.ToString(areaid);
+                results.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的删除操作");
+                return results;
+            }
+        }
+        // <summary>
+        // 载入实体对象
+        // <summary>
+        // <param name="areaid">要载入对象的主键值</param>
+        // <returns>AppArea对象</returns>
+        public static AppArea Load(object areaid) {
+            return Db.GetModel<AppArea>(areaid);
+        }
+        // <summary>
+        // 查询
+        // <summary>
+        // <returns> IList<AppArea></returns>
+        public static IList<AppArea> SelectList() {
+            try {
+                var criteria = Db.Session.CreateCriteria(typeof(AppArea));
+                criteria.Add(NHibernate.Criterion.Restrictions.Eq("Enabled", "1"));
+                var dataList = criteria.List<AppArea>();
+
+                return dataList;
+            } catch (Exception ex) {
+                MSEx.DealErr(ex, "查询");
+                return null;
+            } finally {
+
+            }
+        }
+        // <summary>
+        // 插入操作
+        // <summary>
+        // <param name="info">实体对象</param>
+        // <param name="userid">操作用户的ID</param>
+        // <param name="isLog">是否需要保存日志</param>
+        // <returns>实全体类的插入操作</returns>
+        public static ResultModel Insert(AppArea info, object userid, bool isLog) {
+            ResultModel results = new ResultModel();
+            try {
+                object reslut;
+                if (isLog) {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = System.Guid.NewGuid().ToString();
+                    log.LogContent = "新建";
+                    log.LogObject = "APP_AREA";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    reslut = Db.TransInsert<AppArea, AppLog>(info, log);
+                } else {
+                    reslut = Db.TransInsert<AppArea>(info);
+                }
+
+                results.ErrorCode = 0;
+                results.FiledKey = Convert.ToString(reslut);
+                results.ISSucceed = true;
+                return results;
+            } catch (Exception ex) {
+                results.ErrorCode = -9998;
+                results.FiledKey = "";
+                results.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的插入操作");
+                return results;
+            }
+        }
+        // <summary>
+        // 修改操作
+        // <summary>
+        // <param name="info">实体对象</param>
+        // <param name="userid">操作用户的ID</param>
+        // <param name="isLog">是否需要保存日志</param>
+        // <returns>实全体类的修改操作</returns>
+        public static ResultModel Update(AppArea info, object userid, bool isLog) {
+            ResultModel results = new ResultModel();
+            try {
+                if (isLog) {
+                    AppLog log = new AppLog();
+                    log.UserId = Convert.ToString(userid);
+                    log.Id = System.Guid.NewGuid().ToString();
+                    log.LogContent = "修改";
+                    log.LogObject = "APP_AREA";
+                    log.LogType = "操作日志";
+                    log.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransUpdate<AppArea, AppLog>(info, log);
+                } else {
+                    Db.TransUpdate<AppArea>(info);
+                }
+
+                results.ErrorCode = 0;
+                results.FiledKey = "";
+                results.ISSucceed = true;
+                return results;
+            } catch (Exception ex) {
+                results.ErrorCode = -9997;
+                results.FiledKey = "";
+                results.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的修改操作");
+                return results;
+            }
+        }
+    }
+}

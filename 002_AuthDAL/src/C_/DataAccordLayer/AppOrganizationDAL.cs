@@ -1,0 +1,178 @@
+using System;
+using System.Collections.Generic;
+using NHibernate;
+using NHibernate.Criterion;
+using WELVIVO.Framework.AuthEntity;
+using WELVIVO.Framework.AuthUtility;
+using WELVIVO.Framework.MSException;
+
+
+namespace WELVIVO.Framework.AuthDAL
+{
+    public  class AppOrganizationDAL
+    {
+
+        /// <summary>
+        /// 删除
+        /// </summary>
+        public static ResultModel Delete(Object orgnaid, object userid, bool isLog)
+        {
+            ResultModel objResultModel = new ResultModel();
+            try
+            {
+
+
+                AppOrganization info = Load(orgnaid);
+
+                //事物中的操作
+                if (isLog) //需要记录日志
+                {
+                    //日志介入
+                    AppLog objLog = new AppLog();
+                    objLog.UserId = Convert.ToString(userid);
+                    objLog.Id = Guid.NewGuid().ToString();
+                    objLog.LogContent = "删除";
+                    objLog.LogObject ="APP_ORGANIZATION";
+                    objLog.LogType = "操作日志";
+                    objLog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    Db.TransDelete(info, objLog);
+                }
+                else
+                {
+                    Db.TransDelete(info);
+                }
+                objResultModel.ErrorCode = 0;
+                objResultModel.FiledKey = Convert.ToString(orgnaid);
+                objResultModel.ISSucceed = true;
+
+
+                return objResultModel;
+            }
+            catch (Exception ex)
+            {
+                objResultModel.ErrorCode = -9994;
+                objResultModel.FiledKey = Convert.ToString(orgnaid);
+                objResultModel.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的删除操作");
+                return objResultModel;
+            }
+        }
+
+        /// <summary>
+        /// 加载实体
+        /// </summary>
+        public static AppOrganization Load(object orgnaid)
+        {
+            return Db.GetModel<AppOrganization>(orgnaid);
+        }
+
+        /// <summary>
+        /// 查询
+        /// </summary>
+        public static IList<AppOrganization> SelectList()
+        {
+            try
+            {
+                ICriteria objCriteria = Db.Session.CreateCriteria(typeof(AppOrganization));
+                
+                objCriteria.Add(Restrictions.Eq("Enabled", "1"));
+
+                IList<AppOrganization> lst = objCriteria.List<AppOrganization>();
+                return lst;
+            }
+            catch (Exception ex)
+            {
+                MSEx.DealErr(ex, "查询");
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 插入语句
+        /// </summary>
+        public static ResultModel Insert(AppOrganization info, object userid, bool isLog)
+        {
+            ResultModel objResultModel = new ResultModel();
+            try
+            {
+                object newInfoId;
+
+
+                //事物中的操作
+                if (isLog) //需要记录日志
+                {
+                    //日志介入            
+                    AppLog objLog = new AppLog();
+                    objLog.UserId = Convert.ToString(userid);
+                    objLog.Id = Guid.NewGuid().ToString();
+                    objLog.LogContent = "新建";
+                    objLog.LogObject = "APP_ORGANIZATION";
+                    objLog.LogType = "操作日志";
+                    objLog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+                    newInfoId = Db.TransInsert(info, objLog);
+
+                }
+                else
+                {
+                    newInfoId = Db.TransInsert(info);
+                }
+
+                objResultModel.ErrorCode = 0;
+                objResultModel.FiledKey = Convert.ToString(newInfoId);
+                objResultModel.ISSucceed = true;
+                return objResultModel;
+            }
+            catch (Exception ex)
+            {
+                objResultModel.ErrorCode = -9998;
+                objResultModel.FiledKey = "";
+                objResultModel.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的插入操作");
+                return objResultModel;
+            }
+        }
+        /// <summary>
+        /// 修改语句
+        /// </summary>
+        public static ResultModel Update(AppOrganization info, object userid, bool isLog)
+        {
+            ResultModel objResultModel = new ResultModel();
+            try
+            {
+
+                //事物中的操作
+                if (isLog) //需要记录日志
+                {
+                    //日志介入
+                    AppLog objLog = new AppLog();
+                    objLog.UserId = Convert.ToString(userid);
+                    objLog.Id = Guid.NewGuid().ToString();
+                    objLog.LogContent = "修改";
+                    objLog.LogObject = "APP_ORGANIZATION";
+                    objLog.LogType = "操作日志";
+                    objLog.Opratetime = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+                    Db.TransUpdate(info, objLog);
+                }
+                else
+                {
+                    Db.TransUpdate(info);
+                }
+
+                objResultModel.ErrorCode = 0;
+                objResultModel.FiledKey = "";
+                objResultModel.ISSucceed = true;
+                return objResultModel;
+            }
+            catch (Exception ex)
+            {
+                objResultModel.ErrorCode = -9997;
+                objResultModel.FiledKey = "";
+                objResultModel.ISSucceed = false;
+                MSEx.DealErr(ex, "实体类的修改操作");
+                return objResultModel;
+            }
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Data.Common;
+using System.Web;
+using WELVIVO.Framework.SpObjectManager;
+
+namespace WELVIVO.Framework.AuthSPConst
+{
+	/// <summary>
+	/// AppLocalroleRoleConst 的摘要说明。
+	/// </summary>
+	public class AppLocalroleRoleConst
+    {
+        /// <summary>
+        ///实体名称 
+        /// </summary>		
+        public const string MappingClassName = "AppLocalroleRole";
+        /// <summary>
+        ///表名 
+        /// </summary>		
+        public const string TableName = "APP_LOCALROLE_ROLE";
+        /// <summary>
+        ///查询名 
+        /// </summary>		
+        public const string QTableName = "V_APP_LOCALROLE_ROLE";
+        /// <summary>
+        ///主键字段 
+        /// </summary>		
+        public const string FieldKey = "ID";
+
+    	#region Columns
+		/// <summary>
+		/// 所有的属性常量.
+		/// </summary>
+		public class Columns
+        {
+			/// <summary>
+			///自动编码 
+			/// </summary>		
+			public const string Id = "ID";
+			public const string IdPropertyName = "Id";
+			/// <summary>
+			///角色ID 
+			/// </summary>		
+			public const string LocalroleId = "LOCALROLE_ID";
+			public const string LocalroleIdPropertyName = "LocalroleId";
+			/// <summary>
+			///角色ID 
+			/// </summary>		
+			public const string RoleId = "ROLE_ID";
+			public const string RoleIdPropertyName = "RoleId";
+			/// <summary>
+			///区域ID 
+			/// </summary>		
+			public const string AreaId = "AREA_ID";
+			public const string AreaIdPropertyName = "AreaId";
+			/// <summary>
+			///修改日期 
+			/// </summary>		
+			public const string Opratetime = "OPRATETIME";
+			public const string OpratetimePropertyName = "Opratetime";
+        }
+        #endregion Columns
+	}
+}
