@@ -1751,7 +1751,7 @@ begin
 end $$;
 
 -- Authorization framework (WELVIVO.Framework.AuthEntity): the tables of the entities mapped in
--- 002_AuthDAL/src/WELVIVO.Framework.AuthEntity, columns from their Const classes in 003; ADMIN_SFZH,
+-- src/WELVIVO.Framework.AuthEntity, columns from their Const classes (AuthSPConst); ADMIN_SFZH,
 -- ADMIN_JH and USER_SFZH are queried by AdminUserDAL.LoadAdmin and AppOrganizationUserDAL's logins,
 -- which page the view V_APP_ORGANIZATION_USER.
 
