@@ -44,7 +44,7 @@ namespace WELVIVO.Backend.Example
             AppDomain.CurrentDomain.SetData(".:!MonoAspNetHostedApp!:.", "yes");
             string user = Guid.NewGuid().ToString(), plate = "苏A" + new Random().Next(10000, 99999);
 
-            Request("J3 register a vehicle, check its plate, list the user's vehicles", () =>
+            Request("Register a vehicle, check its plate, list the user's vehicles", () =>
             {
                 ResultModel car = TbBstCarBLL.Insert(new TbBstCar { UserId = user, CarCarlicense = plate, CarType = "02", Isaudit = "0", Isdel = "0" }, user, true);
                 Console.WriteLine("Insert: ISSucceed={0} key={1}", car.ISSucceed, car.FiledKey);
@@ -53,7 +53,7 @@ namespace WELVIVO.Backend.Example
             });
 
             string area = null, resCode = "JWBST_CAR";
-            Request("A10 grant a role a resource, check the permission", () =>
+            Request("Grant a role a resource", () =>
             {
                 area = AppAreaBLL.Insert(new AppArea { AreaCode = "320100", Enabled = "1" }, user, false).FiledKey;
                 string res = AppResourceBLL.Insert(new AppResource { ResCode = resCode, AreaId = area, Enabled = "1" }, user, false).FiledKey;
@@ -61,33 +61,33 @@ namespace WELVIVO.Backend.Example
                 AppRoleUserBLL.Insert(new AppRoleUser { AppuserId = user, RoleId = role }, user, false);
                 AppRoleResourceBLL.Insert(new AppRoleResource { RoleId = role, ResId = res }, user, false);
             });
-            Request("A10 check", () =>
+            Request("Check the permission", () =>
             {
                 IAuth auth = new Authority();
                 Console.WriteLine("user: {0}; another user: {1}", auth.IsPermissionByResCode(area, resCode, user), auth.IsPermissionByResCode(area, resCode, Guid.NewGuid().ToString()));
             });
 
-            Request("U3 page through the user's vehicles with QueryByPage", () =>
+            Request("Page through the user's vehicles with QueryByPage", () =>
             {
                 var page = new QueryByPage();
                 DataTable cars = page.GetRecordByPage("CAR_CARLICENSE, ISAUDIT", "USER_ID='" + user + "'", "CAR_CARLICENSE", 10, 1, "TB_BST_CAR", "CAR_PKID", "ASC").Tables[0];
                 Console.WriteLine("RowCount={0}; {1}", page.RowCount, string.Join("; ", cars.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
             });
 
-            Request("U1 report an exception through MSEx", () =>
+            Request("Report an exception through MSEx", () =>
             {
                 Console.WriteLine("DealErr returned {0}; log folder {1}", MSEx.DealErr(new InvalidOperationException("example"), "示例"), ExMsg.FilePath);
             });
 
             string day = DateTime.Now.ToString("yyyy-MM-dd"), html = Path.Combine(siteDir, "..", "example", "chart.html");
-            Request("J9 + U5 the day's visits by module as a column chart", () =>
+            Request("The day's visits by module", () =>
             {
                 foreach (string module in new[] { "car", "alarm" })
                     TbBstDicBLL.Insert(new TbBstDic { Code = module, Description = module == "car" ? "车辆" : "报警", Parentnode = "phoneMoudle" }, user, false);
                 foreach (string module in new[] { "car", "car", "alarm" })
                     TbBstVisitsBLL.Insert(new TbBstVisits { Modulename = module, Time = DateTime.Now, Phone = "13800000000" }, user, false);
             });
-            Request("J9 + U5 render", () =>
+            Request("The day's visits as a column chart", () =>
             {
                 DataTable visits = TbBstVisitsBLL.GetVisitsNumByDD(day);
                 Console.WriteLine(string.Join("; ", visits.Rows.Cast<DataRow>().Select(r => r["DESCRIPTION"] + "=" + r["SL"])));

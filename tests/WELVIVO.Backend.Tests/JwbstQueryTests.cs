@@ -31,7 +31,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J8_AWritersOtherLettersWithTheirResultsAreFoundAndMarkedRead()
+        public void AWritersOtherLettersWithTheirResultsAreFoundAndMarkedRead()
         {
             string phone = New(), appeal, other, director, online, noPsd;
             using (new Host())
@@ -65,7 +65,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J9_StatisticsCountOnlyTheAskedDayRangeAndMonth()
+        public void StatisticsCountOnlyTheAskedDayRangeAndMonth()
         {
             // a day no one else uses: days d (twice) and d+1 are in the month, d+1 month is outside everything
             var rnd = new Random();
@@ -101,7 +101,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J10_UnansweredQuestionsAreCountedByCategory()
+        public void UnansweredQuestionsAreCountedByCategory()
         {
             string category = New();
             using (new Host())
@@ -115,7 +115,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J11_AnUnauditedApplyItsTodoAndItsReturnAreFoundAndTheTodoClosed()
+        public void AnUnauditedApplyItsTodoAndItsReturnAreFoundAndTheTodoClosed()
         {
             string serial = New(), apply, todo, ret;
             using (new Host())
@@ -146,7 +146,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J12_FraudNamesFeedbackDeleteAndStates()
+        public void FraudNamesFeedbackDeleteAndStates()
         {
             string code = New(), type = New(), inside = New(), kept, marked, status;
             using (new Host())
@@ -181,7 +181,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J13_HotSpotsLatestVersionAndNearestAndSearchedStations()
+        public void HotSpotsLatestVersionAndNearestAndSearchedStations()
         {
             string type = New(), keyword = New(), hotLaw, coldLaw, hotGuide, coldGuide, version;
             var stations = new List<string>();

@@ -14,7 +14,7 @@ namespace WELVIVO.Backend.Tests
         static string Fresh() { return Guid.NewGuid().ToString("N"); }
 
         [Fact]
-        public void J1_PhoneCheckLoginsLastLoginAndPasswordChange()
+        public void PhoneCheckLoginsLastLoginAndPasswordChange()
         {
             string phone = Fresh(), id;
             using (new Host())
@@ -45,7 +45,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J3_QuotaDuplicatePlateAndListsByUserAndAuditState()
+        public void QuotaDuplicatePlateAndListsByUserAndAuditState()
         {
             string user = Fresh(), audited = Fresh(), waiting = Fresh();
             using (new Host())
@@ -71,7 +71,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J4_DriverExistsByUserAndPhone()
+        public void DriverExistsByUserAndPhone()
         {
             string user = Fresh(), phone = Fresh();
             using (new Host())
@@ -86,7 +86,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J5_ViolationsByUserAndPlate()
+        public void ViolationsByUserAndPlate()
         {
             string user = Fresh(), plate = Fresh();
             DateTime day = new DateTime(2024, 3, 5, 8, 30, 0);
@@ -110,7 +110,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J6_SerialNumbersSoundPhoneListsAuditAndPictures()
+        public void SerialNumbersSoundPhoneListsAuditAndPictures()
         {
             string today = DateTime.Now.ToString("yyyyMMdd"), table = Fresh(), phone = Fresh(), area = Fresh();
             // serial numbers are digits: later ones sort after every earlier one
@@ -157,7 +157,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J7_AlarmInsertAndCheckReportImageAndSound()
+        public void AlarmInsertAndCheckReportImageAndSound()
         {
             string alarm = Fresh(), report;
             byte[] image = { 0xFF, 0xD8, 0x00, 0x7F }, sound = { 1, 2, 3 };
@@ -185,7 +185,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J6_ReadersGiveTheirConnectionBack()
+        public void ReadersGiveTheirConnectionBack()
         {
             using (new Host())
             {

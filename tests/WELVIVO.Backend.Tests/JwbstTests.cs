@@ -74,7 +74,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J1_AppUsersAreMarkedDeleted()
+        public void AppUsersAreMarkedDeleted()
         {
             Crud(() => new TbBstUser(), TbBstUserBLL.Insert, TbBstUserBLL.Load, k => TbBstUserBLL.SelectList(),
                 TbBstUserBLL.Update, TbBstUserBLL.Delete, (e, v) => e.PhoneNo = v, e => e.PhoneNo,
@@ -82,7 +82,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J2_PhoneImeiBindings()
+        public void PhoneImeiBindings()
         {
             Crud(() => new TbBstUserImei { RegDate = "2024-01-01" }, TbBstUserImeiBLL.Insert, TbBstUserImeiBLL.Load,
                 k => TbBstUserImeiBLL.SelectList(), TbBstUserImeiBLL.Update, TbBstUserImeiBLL.Delete,
@@ -90,7 +90,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J3_J4_J5_VehiclesDriversAndViolations()
+        public void VehiclesDriversAndViolations()
         {
             Crud(() => new TbBstCar { Isdel = "0" }, TbBstCarBLL.Insert, TbBstCarBLL.Load, k => TbBstCarBLL.SelectList(),
                 TbBstCarBLL.Update, TbBstCarBLL.Delete, (e, v) => e.CarCarlicense = v, e => e.CarCarlicense);
@@ -103,7 +103,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J6_AccidentFastProcessing()
+        public void AccidentFastProcessing()
         {
             Crud(() => new TbBstFastprocess { FastUptime = DateTime.Now }, TbBstFastprocessBLL.Insert,
                 TbBstFastprocessBLL.Load, k => TbBstFastprocessBLL.SelectList(), TbBstFastprocessBLL.Update,
@@ -114,7 +114,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J7_Alarms()
+        public void Alarms()
         {
             Crud(() => new TbBstOnlineAlarm(), TbBstOnlineAlarmBLL.Insert, TbBstOnlineAlarmBLL.Load,
                 k => TbBstOnlineAlarmBLL.SelectList(), TbBstOnlineAlarmBLL.Update, TbBstOnlineAlarmBLL.Delete,
@@ -131,7 +131,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J8_AppealsLettersAdviceAndComplaints()
+        public void AppealsLettersAdviceAndComplaints()
         {
             Crud(() => new TbBstAppeal { Createdate = DateTime.Now }, TbBstAppealBLL.Insert, TbBstAppealBLL.Load,
                 k => TbBstAppealBLL.SelectList(), TbBstAppealBLL.Update, TbBstAppealBLL.Delete,
@@ -155,7 +155,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J9_J10_VisitsAndOnlineQuestions()
+        public void VisitsAndOnlineQuestions()
         {
             Crud(() => new TbBstVisits { Time = DateTime.Now }, TbBstVisitsBLL.Insert, TbBstVisitsBLL.Load,
                 k => TbBstVisitsBLL.SelectList(), TbBstVisitsBLL.Update, TbBstVisitsBLL.Delete,
@@ -166,7 +166,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J11_CaseProgress()
+        public void CaseProgress()
         {
             Crud(() => new TbBstCaseApply { Createdate = DateTime.Now }, TbBstCaseApplyBLL.Insert, TbBstCaseApplyBLL.Load,
                 k => TbBstCaseApplyBLL.SelectList(), TbBstCaseApplyBLL.Update, TbBstCaseApplyBLL.Delete,
@@ -183,7 +183,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J12_AntiFraud()
+        public void AntiFraud()
         {
             Crud(() => new TbBstFraudCollect(), TbBstFraudCollectBLL.Insert, TbBstFraudCollectBLL.Load,
                 k => TbBstFraudCollectBLL.SelectList(), TbBstFraudCollectBLL.Update, TbBstFraudCollectBLL.Delete,
@@ -201,7 +201,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J13_PublishingAndReference()
+        public void PublishingAndReference()
         {
             Crud(() => new TbBstFlfg(), TbBstFlfgBLL.Insert, TbBstFlfgBLL.Load, k => TbBstFlfgBLL.SelectList(),
                 TbBstFlfgBLL.Update, TbBstFlfgBLL.Delete, (e, v) => e.Syh = v, e => e.Syh,
@@ -233,7 +233,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J13_DictionaryEntriesAreFoundByParentNodeAndCode()
+        public void DictionaryEntriesAreFoundByParentNodeAndCode()
         {
             string parent = Guid.NewGuid().ToString();
             using (new Host())
@@ -250,7 +250,7 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J14_PublicTips()
+        public void PublicTips()
         {
             Crud(() => new TbBstCrimeclues(), TbBstCrimecluesBLL.Insert, TbBstCrimecluesBLL.Load,
                 k => TbBstCrimecluesBLL.SelectList(), TbBstCrimecluesBLL.Update, TbBstCrimecluesBLL.Delete,
@@ -269,14 +269,14 @@ namespace WELVIVO.Backend.Tests
         }
 
         [Fact]
-        public void J15_SmsRecords()
+        public void SmsRecords()
         {
             Crud(() => new TbBstSmsSend(), TbBstSmsSendBLL.Insert, TbBstSmsSendBLL.Load, k => TbBstSmsSendBLL.SelectList(),
                 TbBstSmsSendBLL.Update, TbBstSmsSendBLL.Delete, (e, v) => e.Content = v, e => e.Content);
         }
 
         [Fact]
-        public void J17_TransOpCommitsEveryOperationOrNone()
+        public void TransOpCommitsEveryOperationOrNone()
         {
             string kept, changed, removed, bulk, added, failedAdd;
             using (new Host())

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace WELVIVO.Backend.Tests
 {
-    /// <summary>J16 permit applications: each department's BLLs through insert, load, list, update and delete.</summary>
+    /// <summary>Permit applications: each department's BLLs through insert, load, list, update and delete.</summary>
     public class PermitTests
     {
         static object Call<B>(string method, params object[] args) => typeof(B).GetMethod(method).Invoke(null, args);
