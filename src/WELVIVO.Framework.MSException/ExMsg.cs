@@ -26,7 +26,7 @@ namespace WELVIVO.Framework.MSException
             }
         }
 
-        private static Int32 errModel = isLog ? 1 : 0;
+        private static Int32 errModel = isLog ? ExGlobal.LogFile : ExGlobal.None;
         public static Int32 ErrModel
         {
             get { return ExMsg.errModel; }

@@ -11,15 +11,15 @@ namespace WELVIVO.Framework.MSException
             ExMsg.ErrMemo = msg;
             switch (ExMsg.ErrModel)
             {
-                case 0:
+                case ExGlobal.None:
                     return 0;
-                case 1:
+                case ExGlobal.LogFile:
                     err = new ErrDealLogFile();
                     break;
-                case 5:
+                case ExGlobal.Mail:
                     err = new ErrDealMail();
                     break;
-                case 3:
+                case ExGlobal.EventLog:
                     err = new ErrDealEventLog();
                     break;
                 default:
@@ -35,15 +35,15 @@ namespace WELVIVO.Framework.MSException
             ErrDeal err = null;
             switch (ExMsg.ErrModel)
             {
-                case 0:
+                case ExGlobal.None:
                     return 0;
-                case 1:
+                case ExGlobal.LogFile:
                     err = new ErrDealLogFile();
                     break;
-                case 5:
+                case ExGlobal.Mail:
                     err = new ErrDealMail();
                     break;
-                case 3:
+                case ExGlobal.EventLog:
                     err = new ErrDealEventLog();
                     break;
                 default:
@@ -59,15 +59,15 @@ namespace WELVIVO.Framework.MSException
             ErrDeal err = null;
             switch (ExMsg.ErrModel)
             {
-                case 0:
+                case ExGlobal.None:
                     return 0;
-                case 1:
+                case ExGlobal.LogFile:
                     err = new ErrDealLogFile();
                     break;
-                case 5:
+                case ExGlobal.Mail:
                     err = new ErrDealMail();
                     break;
-                case 3:
+                case ExGlobal.EventLog:
                     err = new ErrDealEventLog();
                     break;
                 default:
