@@ -167,7 +167,7 @@ namespace zaltalor.HighChart
                     if (c1 < 0)
                         c1 = _bgColor.Length - 1;
 
-                    xcategories += ",'" + HttpUtility.JavaScriptStringEncode(dt.Rows[y][_dataTextField].ToString().ToString()) + "'";
+                    xcategories += ",'" + HttpUtility.JavaScriptStringEncode(dt.Rows[y][_dataTextField].ToString()) + "'";
                     int x = 0;
                     foreach (string key in DataValueField.Keys)
                     {
@@ -189,7 +189,7 @@ namespace zaltalor.HighChart
                     if (c1 < 0)
                         c1 = _bgColor.Length - 1;
 
-                    xcategories += ",'" + HttpUtility.JavaScriptStringEncode(drv[_dataTextField].ToString().ToString()) + "'";
+                    xcategories += ",'" + HttpUtility.JavaScriptStringEncode(drv[_dataTextField].ToString()) + "'";
                     int x = 0;
                     foreach (string key in DataValueField.Keys)
                     {
