@@ -213,9 +213,10 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
+                SqlParameter[] sqlParameters = ToSqlParameters(commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, sqlParameters);
                 int val = cmd.ExecuteNonQuery();
-                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
+                DealwithEnding(myTrans, commandType, cmd, sqlParameters);
 
                 cmd.Parameters.Clear();
                 return val;
@@ -270,11 +271,12 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = connection.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, connection, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
+                SqlParameter[] sqlParameters = ToSqlParameters(commandParameters);
+                PrepareCommand(cmd, connection, myTrans, commandType, commandText, sqlParameters);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
                 da.Fill(ds);
-                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
+                DealwithEnding(myTrans, commandType, cmd, sqlParameters);
 
                 cmd.Parameters.Clear();
                 return ds;
@@ -428,9 +430,10 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
+                SqlParameter[] sqlParameters = ToSqlParameters(commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, sqlParameters);
                 object retval = cmd.ExecuteScalar();
-                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
+                DealwithEnding(myTrans, commandType, cmd, sqlParameters);
 
                 cmd.Parameters.Clear();
                 return retval;
@@ -484,9 +487,10 @@ namespace WELVIVO.Framework.DatabaseHelper
                     myTrans = cn.BeginTransaction();
                 }
 
-                PrepareCommand(cmd, cn, myTrans, commandType, commandText, ToSqlParameters(commandParameters));
+                SqlParameter[] sqlParameters = ToSqlParameters(commandParameters);
+                PrepareCommand(cmd, cn, myTrans, commandType, commandText, sqlParameters);
                 System.Xml.XmlReader retval = cmd.ExecuteXmlReader();
-                DealwithEnding(myTrans, commandType, cmd, ToSqlParameters(commandParameters));
+                DealwithEnding(myTrans, commandType, cmd, sqlParameters);
 
                 cmd.Parameters.Clear();
                 return retval;
