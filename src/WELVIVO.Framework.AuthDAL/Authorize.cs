@@ -118,7 +118,7 @@ namespace WELVIVO.Framework.AuthDAL
                 ruleid = ds[0].RuleId;
               return  SelectAdminRulePermissinValue(ruleid, userid);
             }
-            return null;
+            return new string[0];
 
         }
         /// <summary>

@@ -90,6 +90,7 @@ namespace WELVIVO.Backend.Tests
                 Assert.False(Authorize.IsPermissionByResCode(code, Guid.NewGuid().ToString()));
                 Assert.Equal(new[] { "x" }, Authorize.SelectAdminRulePermissionByCode(rule, admin));
                 Assert.Empty(Authorize.SelectAdminRulePermissionByCode(rule, Guid.NewGuid().ToString()));
+                Assert.Empty(Authorize.SelectAdminRulePermissionByCode(Guid.NewGuid().ToString(), admin)); // an unknown rule grants nothing
                 AdminUserResourceDataruleBLL.Insert(new AdminUserResourceDatarule { AdminId = admin, RuleId = ruleId, RuleValue = "ALL" }, "u", false);
             }
             using (new Host())
