@@ -72,7 +72,7 @@ namespace zaltalor.HighChart
             sb.Append("        },                        ");
             sb.Append("        yAxis: {                        ");
             sb.Append("            title: {                    ");
-            sb.Append("               text: '" + HttpUtility.JavaScriptStringEncode(_xtitle) + "'");
+            sb.Append("               text: '" + HttpUtility.JavaScriptStringEncode(_ytitle) + "'");
             sb.Append("            },                    ");
             sb.Append("            labels: {                    ");
             sb.Append("                formatter: function() {                ");

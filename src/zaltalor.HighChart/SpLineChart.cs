@@ -58,7 +58,7 @@ namespace zaltalor.HighChart
             builder.Append("        },                        ");
             builder.Append("        yAxis: {                        ");
             builder.Append("            title: {                    ");
-            builder.Append("               text: '" + HttpUtility.JavaScriptStringEncode(this.xtitle) + "'");
+            builder.Append("               text: '" + HttpUtility.JavaScriptStringEncode(this.ytitle) + "'");
             builder.Append("            },                    ");
             builder.Append("            labels: {                    ");
             builder.Append("                formatter: function() {                ");

@@ -61,7 +61,10 @@ namespace WELVIVO.Backend.Tests
         [InlineData(typeof(AreaSpLine), "areaspline", "view")]
         public void SeriesChartRendersCategoriesAndSeries(Type type, string seriesType, string source)
         {
-            string html = Render((HighChart)Activator.CreateInstance(type), Source(source));
+            var chart = (HighChart)Activator.CreateInstance(type);
+            chart.xtitle = "Month"; chart.ytitle = "Amount";
+            string html = Render(chart, Source(source));
+            Assert.Matches("yAxis:{[^}]*title:{text:'Amount'", html);
             Assert.Contains("width:350,height:300,", html); // 5 categories x GroupItemWidth 70
             Assert.Contains("defaultSeriesType:'" + seriesType + "'", html);
             Assert.Contains("plotOptions:{" + seriesType + ":{", html); // the click function is set for this chart's series
