@@ -359,10 +359,14 @@ namespace WELVIVO.Framework.DatabaseHelper
 
         /// <summary>
         /// 重载4通用
-        /// 返回SqlDataReader（结果集），关闭读取器时关闭连接
+        /// 返回SqlDataReader（结果集），关闭读取器时关闭连接；在事务中时先读出结果集再提交，返回其读取器
         /// </summary>
         public IDataReader ExecuteReader(bool InTransaction, CommandType commandType, string commandText, params IDataParameter[] commandParameters)
         {
+            if (InTransaction == true)
+            {
+                return ExecuteDataset(true, commandType, commandText, commandParameters).CreateDataReader();
+            }
             SqlConnection cn = new SqlConnection(_connectionString);
             cn.Open();
             try
