@@ -493,7 +493,14 @@ namespace WELVIVO.Framework.DatabaseHelper
 
                 SqlParameter[] sqlParameters = ToSqlParameters(commandParameters);
                 PrepareCommand(cmd, cn, myTrans, commandType, commandText, sqlParameters);
-                System.Xml.XmlReader retval = cmd.ExecuteXmlReader();
+                // 连接随 using 关闭、事务在返回前提交：先读出 XML，返回其副本的读取器
+                System.Text.StringBuilder xml = new System.Text.StringBuilder();
+                using (XmlReader xr = cmd.ExecuteXmlReader())
+                using (XmlWriter xw = XmlWriter.Create(xml, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+                {
+                    xw.WriteNode(xr, true);
+                }
+                System.Xml.XmlReader retval = XmlReader.Create(new System.IO.StringReader(xml.ToString()), new XmlReaderSettings { ConformanceLevel = ConformanceLevel.Fragment });
                 DealwithEnding(myTrans, commandType, cmd, sqlParameters);
 
                 cmd.Parameters.Clear();
